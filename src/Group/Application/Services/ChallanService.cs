@@ -1,0 +1,224 @@
+using AutoMapper;
+using Microsoft.AspNetCore.Mvc;
+using System;
+using EVDARIA.Group.Common.RequestModel;
+using EVDARIA.Group.Core.Business.ServiceInterface;
+using EVDARIA.Group.Core.DataAccess;
+using EVDARIA.Group.Core.DataAccess.RepositoryInterface;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel.CLNDateVM;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel.CLNNOVM;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel.GetCNSCLNDtlVM;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel.GetclnToStnVM;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel.GetHandexpVM;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel.InOUTDataVM;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel.TCSLHCVM;
+
+namespace EVDARIA.Group.Application.Services
+{
+    /// <summary>
+    /// Challan service
+    /// </summary>
+    public class ChallanService : IChallanService
+    {
+        #region private variables
+        /// <summary>
+        /// Private variable for unit of work
+        /// </summary>
+        private readonly IUnitOfWork _unitOfWork;
+
+        /// <summary>
+        /// private variable for mapper 
+        /// </summary>
+        private IMapper _mapper;
+
+        /// <summary>
+        /// Private Variable for challan repository
+        /// </summary>
+        private readonly IChallanRepository _challanRepository;
+        #endregion
+
+
+        /// <summary>
+        /// Constructor 
+        /// </summary>
+        /// <param name="unitOfWork"> unit of work</param>
+        /// <param name="mapper"> mapper configuration</param>
+        public ChallanService(IUnitOfWork unitOfWork,
+                                 IMapper mapper)
+        {
+            _unitOfWork = unitOfWork;
+            _mapper = mapper;
+            // The repository is bound to this unit of work, so every call depends on the BeginCon
+            // that comes before it.
+            _challanRepository = _unitOfWork.GetRepository<IChallanRepository>();
+        }
+
+        public ErrorModelcs VehNoChk(GetclnToStnRequestModel getclnToStnRequestModel)
+        {
+            try
+            {
+                // The vehicle check uses the same request type as GetclnToStn and reads the
+                // division from DIVCODE.
+                _unitOfWork.BeginCon((getclnToStnRequestModel.DIVCODE));
+                var dataView = _challanRepository.VehNoChk(getclnToStnRequestModel);
+                var dataViewModel = _mapper.Map<ErrorModelcs>(dataView);
+                _unitOfWork.Commit();
+                return dataViewModel;
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
+
+        public GetCNSCLNDtlList GetCNSCLNDtl(GetCNSCLNDtlRequestModel getCNSCLNDtlRequestModel)
+        {
+            try
+            {
+                _unitOfWork.BeginCon((getCNSCLNDtlRequestModel.DivisionCode));
+                var dataView = _challanRepository.GetCNSCLNDtl(getCNSCLNDtlRequestModel);
+                var dataViewModel = _mapper.Map<GetCNSCLNDtlList>(dataView);
+                _unitOfWork.Commit();
+                return dataViewModel;
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
+
+        public (GetclnToStnList, TCSLHCList, CLNList, CLNDateList) GetclnToStn(GetclnToStnRequestModel getclnToStnRequestModel)
+        {
+            try
+            {
+                _unitOfWork.BeginCon((getclnToStnRequestModel.DIVCODE));
+                // The four results start as null, but each is always assigned by the mapping below
+                // before the tuple is returned.
+                GetclnToStnList dataViewModel1 = null;
+                TCSLHCList dataViewModel2 = null;
+                CLNList dataViewModel3 = null;
+                CLNDateList dataViewModel4 = null;
+                // The repository returns four result sets at once. The tuple order must match the
+                // repository's, because each part is mapped to a different list type.
+                var (dataView1, dataView2, dataView3, dataView4) = _challanRepository.GetclnToStn(getclnToStnRequestModel);
+                dataViewModel1 = _mapper.Map<GetclnToStnList>(dataView1);
+                dataViewModel2 = _mapper.Map<TCSLHCList>(dataView2);
+                dataViewModel3 = _mapper.Map<CLNList>(dataView3);
+                dataViewModel4 = _mapper.Map<CLNDateList>(dataView4);
+                // A single commit covers all four reads, and it happens only after every mapping
+                // has worked.
+                _unitOfWork.Commit();
+                return (dataViewModel1, dataViewModel2, dataViewModel3, dataViewModel4);
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
+
+        public ErrorModelcs CheckSaveData(CheckSaveDataRequest checkSaveDataList)
+        {
+            try
+            {
+                _unitOfWork.BeginCon((checkSaveDataList.DivisionCode));
+                // The check and SaveData take the same request type. Each call opens and commits
+                // its own connection, so nothing here connects the check to a later save.
+                var dataView = _challanRepository.CheckSaveData(checkSaveDataList);
+                var dataViewModel = _mapper.Map<ErrorModelcs>(dataView);
+                _unitOfWork.Commit();
+                return dataViewModel;
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
+
+        public ErrorModelcs SaveData(CheckSaveDataRequest checkSaveDataList)
+        {
+            try
+            {
+                _unitOfWork.BeginCon((checkSaveDataList.DivisionCode));
+                // The save result comes back as ErrorModelcs, so callers must read it to tell
+                // success from a reported failure.
+                var dataView = _challanRepository.SaveData(checkSaveDataList);
+                var dataViewModel = _mapper.Map<ErrorModelcs>(dataView);
+                _unitOfWork.Commit();
+                return dataViewModel;
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
+
+        public ErrorModelcs SaveEWBCNS(SaveEWBCNSRequestModel saveEWBCNSRequestModel)
+        {
+            try
+            {
+                // SaveEWBCNS reads the division from DivisionCode, while the vehicle in/out and
+                // hand methods below use DivCode.
+                _unitOfWork.BeginCon((saveEWBCNSRequestModel.DivisionCode));
+                var dataView = _challanRepository.SaveEWBCNS(saveEWBCNSRequestModel);
+                var dataViewModel = _mapper.Map<ErrorModelcs>(dataView);
+                _unitOfWork.Commit();
+                return dataViewModel;
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
+
+        public InOUTDataList VEHInOutGetData(VEHInOutGetDataRequestModel RequestModel)
+        {
+            try
+            {
+                _unitOfWork.BeginCon((RequestModel.DivCode));
+                var dataView = _challanRepository.VEHInOutGetData(RequestModel);
+                var dataViewModel = _mapper.Map<InOUTDataList>(dataView);
+                _unitOfWork.Commit();
+                return dataViewModel;
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
+
+        public ErrorModelcs VEHINOUTSaveData(VEHINOUT_SaveDataRequestModel RequestModel)
+        {
+            try
+            {
+                // The vehicle in/out save commits after mapping. With no Rollback in the catch, a
+                // failure is only rethrown.
+                _unitOfWork.BeginCon((RequestModel.DivCode));
+                var dataView = _challanRepository.VEHINOUTSaveData(RequestModel);
+                var dataViewModel = _mapper.Map<ErrorModelcs>(dataView);
+                _unitOfWork.Commit();
+                return dataViewModel;
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
+
+        public GETHANDEXPList GetHandFlag(ClnHandExp RequestModel)
+        {
+            try
+            {
+                _unitOfWork.BeginCon((RequestModel.DivCode));
+                var dataView = _challanRepository.GetHandFlag(RequestModel);
+                var dataViewModel = _mapper.Map<GETHANDEXPList>(dataView);
+                _unitOfWork.Commit();
+                return dataViewModel;
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
+    }
+}

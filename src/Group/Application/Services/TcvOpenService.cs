@@ -1,0 +1,195 @@
+using AutoMapper;
+using Microsoft.AspNetCore.Http;
+using System;
+using EVDARIA.Group.Common.CommonModels;
+using EVDARIA.Group.Core.BaseRepositories;
+using EVDARIA.Group.Core.Business.ServiceInterface;
+using EVDARIA.Group.Core.DataAccess;
+using EVDARIA.Group.Core.DataAccess.RepositoryInterface;
+using EVDARIA.Group.API.Models;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel.SelectListViewModel;
+using EVDARIA.Group.Common.RequestModel;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPTripStatus;
+using static EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPTripStatus.LHPTripStatus;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPGenView;
+using static EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPGenViewTripIdFromOC.LHPGenViewTripIdFromOC;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPGenViewTripIdFromOC;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPGetTripNo;
+using EVDARIA.Group.Core.BaseRepositories.GenericRepository;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPOwnStatus;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPStatus;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPC;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPExecute;
+using operationFENRINO_API;
+using EVDARIA.Group.API.Models.TCSClosureReq;
+
+namespace EVDARIA.Group.Application.Services
+{
+    /// <summary>
+    /// Service for opening vehicle trips. Unlike the other services, it calls Begin() with no
+    /// division code, so the request model's division plays no part in starting the unit of work
+    /// here.
+    /// </summary>
+    public class TcvOpenService : ITcvOpenService
+    {
+        private readonly IUnitOfWork _unitOfWork;
+        private IMapper _mapper;
+        private readonly ITcvOpenRepository _tcvOpenRepository;
+
+
+        /// <summary>
+        /// The repository comes from the unit of work, so its calls run inside the context that
+        /// Begin() opens.
+        /// </summary>
+        public TcvOpenService(IUnitOfWork unitOfWork, IMapper mapper)
+        {
+            _unitOfWork = unitOfWork;
+            _mapper = mapper;
+            _tcvOpenRepository = _unitOfWork.GetRepository<ITcvOpenRepository>();
+        }
+        /// <summary>
+        /// Lists vehicle numbers for trip opening. The same GetTcvOpenRequestModel is used by every
+        /// method in this class.
+        /// </summary>
+        public VehnoVM.VehnoList GetVehNo(GetTcvOpenRequestModel getTcvOpenRequestModel)
+        {
+            try
+            {
+                _unitOfWork.Begin();
+                VehnoVM.VehnoList objvehlist = _mapper.Map<VehnoVM.VehnoList>(_tcvOpenRepository.GetVehNo(getTcvOpenRequestModel));
+                _unitOfWork.Commit();
+                return objvehlist;
+
+            }
+            catch (Exception ex)
+            {
+                _unitOfWork.Rollback();
+                throw;
+            }
+        }
+
+       
+        /// <summary>
+        /// Vehicle detail lookup. Rollback runs on any failure before the exception is rethrown.
+        /// </summary>
+        public GetVhnDtlVM.VehDTL_list GetVehDtl(GetTcvOpenRequestModel getTcvOpenRequestModel)
+        {
+            try
+            {
+                _unitOfWork.Begin();
+                GetVhnDtlVM.VehDTL_list objvehdtllist = _mapper.Map<GetVhnDtlVM.VehDTL_list>(_tcvOpenRepository.GetVehDtl(getTcvOpenRequestModel));
+                _unitOfWork.Commit();
+                return objvehdtllist;
+
+            }
+            catch (Exception ex)
+            {
+                _unitOfWork.Rollback();
+                throw;
+            }
+        }
+
+      
+        /// <summary>
+        /// Standard route list for the trip. Other routes come from GetOthRoute as a separate list
+        /// type.
+        /// </summary>
+        public GetRouteVM.RouteList GetRoute(GetTcvOpenRequestModel getTcvOpenRequestModel)
+        {
+            try
+            {
+                _unitOfWork.Begin();
+                GetRouteVM.RouteList objrouterlist = _mapper.Map<GetRouteVM.RouteList>(_tcvOpenRepository.GetRoute(getTcvOpenRequestModel));
+                _unitOfWork.Commit();
+                return objrouterlist;
+
+            }
+            catch (Exception ex)
+            {
+                _unitOfWork.Rollback();
+                throw;
+            }
+        }
+
+
+        public GetOthRouteVM.OtherRouteList GetOthRoute(GetTcvOpenRequestModel getTcvOpenRequestModel)
+        {
+            try
+            {
+                _unitOfWork.Begin();
+                GetOthRouteVM.OtherRouteList objrouterlist = _mapper.Map<GetOthRouteVM.OtherRouteList>(_tcvOpenRepository.GetOthRoute(getTcvOpenRequestModel));
+                _unitOfWork.Commit();
+                return objrouterlist;
+
+            }
+            catch (Exception ex)
+            {
+                _unitOfWork.Rollback();
+                throw;
+            }
+
+        }
+
+        /// <summary>
+        /// Location list for the trip, mapped to GetLocationVM.LocList.
+        /// </summary>
+        public GetLocationVM.LocList GetLoc(GetTcvOpenRequestModel getTcvOpenRequestModel)
+        {
+            try
+            {
+                _unitOfWork.Begin();
+                GetLocationVM.LocList objsource = _mapper.Map<GetLocationVM.LocList>(_tcvOpenRepository.GetLoc(getTcvOpenRequestModel));
+                _unitOfWork.Commit();
+                return objsource;
+
+            }
+            catch (Exception ex)
+            {
+                _unitOfWork.Rollback();
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Rate lookup for the trip, mapped to GetRateVM.Rate_list.
+        /// </summary>
+        public GetRateVM.Rate_list GetRate(GetTcvOpenRequestModel getTcvOpenRequestModel)
+        {
+            try
+            {
+                _unitOfWork.Begin();
+                GetRateVM.Rate_list objrest = _mapper.Map<GetRateVM.Rate_list>(_tcvOpenRepository.GetRate(getTcvOpenRequestModel));
+                _unitOfWork.Commit();
+                return objrest;
+
+            }
+            catch (Exception ex)
+            {
+                _unitOfWork.Rollback();
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// The save path begins the unit of work, saves, maps and commits. Its catch only rethrows
+        /// and does not call Rollback, unlike every other method in this file.
+        /// </summary>
+        public ErrorModelcs SaveData(GetTcvOpenRequestModel getTcvOpenRequestModel)
+        {
+            try
+            {
+                _unitOfWork.Begin();
+                ErrorModelcs objerr = _mapper.Map<ErrorModelcs>(_tcvOpenRepository.SaveData(getTcvOpenRequestModel));
+                _unitOfWork.Commit();
+                return objerr;
+
+            }
+            catch (Exception ex)
+            {
+                throw;
+            }
+        }
+    }
+
+}
