@@ -2,8 +2,6 @@ using AutoMapper;
 using System;
 using System.Data;
 using EVDARIA.Group.Common.RequestModel;
-using EVDARIA.Group.Common.ResponseModel;
-using EVDARIA.Group.Core.Business.BusinessModel;
 using EVDARIA.Group.Core.Business.ServiceInterface;
 using EVDARIA.Group.Core.DataAccess;
 using EVDARIA.Group.Core.DataAccess.RepositoryInterface;

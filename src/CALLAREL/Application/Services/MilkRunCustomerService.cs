@@ -6,7 +6,6 @@ using EVDARIA.Group.Common.RequestModel;
 using EVDARIA.Group.Core.Business.ServiceInterface;
 using EVDARIA.Group.Core.DataAccess;
 using EVDARIA.Group.Core.DataAccess.RepositoryInterface;
-using EVDARIA.Group.Core.DataAccess.RequestViewModel;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel.MilkRunCustomerItemDataBoundVM;
 

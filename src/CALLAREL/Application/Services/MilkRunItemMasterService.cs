@@ -9,7 +9,6 @@ using EVDARIA.Group.Core.DataAccess.ResponseViewModel.MilkRunItemMasterGetCustom
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel.MilkRunItemMasterBranchDataVM;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel.MilkRunItemMasterSupplierDataVM;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel.MilkRunItemMasterWagesDataVM;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.MilkRunItemMasterSaveDataVM;
 
 namespace EVDARIA.CALLAREL.Application.Services
 {

@@ -6,9 +6,6 @@ using System.Data;
 using AutoMapper;
 using EVDARIA.Group.Common.RequestModel;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.OFLHVReportFltBranchListVM;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.OFLHVReportFltNoListVM;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.OFLHVReportShowDataListVM;
 
 namespace EVDARIA.CALLAREL.Application.Services
 {

@@ -2,11 +2,9 @@ using AutoMapper;
 using System;
 using System.Data;
 using EVDARIA.Group.Common.RequestModel;
-using EVDARIA.Group.Common.Response;
 using EVDARIA.Group.Core.Business.ServiceInterface;
 using EVDARIA.Group.Core.DataAccess;
 using EVDARIA.Group.Core.DataAccess.RepositoryInterface;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.PrintOBLConsignmentV5ShowDataVM;
 
 namespace EVDARIA.CALLAREL.Application.Services
 {

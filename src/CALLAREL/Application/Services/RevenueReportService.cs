@@ -2,7 +2,6 @@ using AutoMapper;
 using System;
 using System.Data;
 using EVDARIA.Group.Common.RequestModel;
-using EVDARIA.Group.Common.Response;
 using EVDARIA.Group.Core.Business.ServiceInterface;
 using EVDARIA.Group.Core.DataAccess;
 using EVDARIA.Group.Core.DataAccess.RepositoryInterface;

@@ -1,6 +1,5 @@
 using AutoMapper;
 using System;
-using EVDARIA.Group.Common.Response;
 using EVDARIA.Group.Core.DataAccess;
 using EVDARIA.CALLAREL.Core.DataAccess.RepositoryInterface;
 using EVDARIA.CALLAREL.Core.DataAccess.ResponseViewModel.TripExpenseVoucherPrintVM;

@@ -1,7 +1,6 @@
 using AutoMapper;
 using System;
 using EVDARIA.Group.Common.RequestModel.EnrouteAdviceV1RequestVM;
-using EVDARIA.Group.Common.RequestController.Requests;
 using EVDARIA.Group.Common.RequestModel;
 using EVDARIA.Group.Core.Business.ServiceInterface;
 using EVDARIA.Group.Core.DataAccess;

@@ -1,7 +1,6 @@
 using AutoMapper;
 using System;
 using EVDARIA.Group.Common.RequestModel;
-using EVDARIA.Group.Common.ResponseViewModel;
 using EVDARIA.Group.Core.Business.ServiceInterface;
 using EVDARIA.Group.Core.DataAccess;
 using EVDARIA.Group.Core.DataAccess.RepositoryInterface;

@@ -2,7 +2,6 @@ using AutoMapper;
 using System;
 using System.Data;
 using EVDARIA.Group.Common.RequestModel.FishBoneRequestVM;
-using EVDARIA.Group.Common.ResponseViewModel.FishBoneVM;
 using EVDARIA.Group.Core.Business.ServiceInterface;
 using EVDARIA.Group.Core.DataAccess;
 using EVDARIA.Group.Core.DataAccess.RepositoryInterface;

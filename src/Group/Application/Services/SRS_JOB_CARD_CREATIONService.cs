@@ -6,7 +6,6 @@ using EVDARIA.Group.Core.Business.ServiceInterface;
 using EVDARIA.Group.Core.DataAccess;
 using EVDARIA.Group.Core.DataAccess.RepositoryInterface;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.BillingToBalanceDataVM;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel.SRS_JOB_CARD_CREATIONDataVM;
 namespace EVDARIA.Group.Application.Services
 {

@@ -1,10 +1,8 @@
 using AutoMapper;
 using System;
-using EVDARIA.Group.Common.RequestModel.LoadingLedger;
 using EVDARIA.Group.Core.Business.ServiceInterface;
 using EVDARIA.Group.Core.DataAccess;
 using EVDARIA.Group.Core.DataAccess.RepositoryInterface;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.LoadingLedgerVM;
 
 
 namespace EVDARIA.Group.Application.Services

@@ -1,22 +1,11 @@
 using AutoMapper;
 using System;
 using EVDARIA.Group.Common.RequestModel;
-using EVDARIA.Group.Common.RequestModel.BillingToBalanceRequestVM;
-using EVDARIA.Group.Common.RequestModel.CommodityUpdateRequestVM;
-using EVDARIA.Group.Common.RequestModel.PickUpSheetGenRequestVM;
-using EVDARIA.Group.Common.RequestModel.RateUpdationRequestVM;
 using EVDARIA.Group.Common.RequestModel.SupportModuleRequestVM;
-using EVDARIA.Group.Core.Business.BusinessLogic;
 using EVDARIA.Group.Core.Business.ServiceInterface;
 using EVDARIA.Group.Core.DataAccess;
 using EVDARIA.Group.Core.DataAccess.RepositoryInterface;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.BillingToBalanceDataVM;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.CommodityUpdateDataVM;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.DieselCreditVM;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.InvoiceCompilationDataVM;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.PickUpStatusListDataViewModel;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.RateUpdationVM;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel.SupportModuleVM;
 
 namespace EVDARIA.Group.Application.Services

@@ -1,28 +1,11 @@
 using AutoMapper;
 using Microsoft.AspNetCore.Http;
 using System;
-using EVDARIA.Group.Common.CommonModels;
-using EVDARIA.Group.Core.BaseRepositories;
 using EVDARIA.Group.Core.Business.ServiceInterface;
 using EVDARIA.Group.Core.DataAccess;
 using EVDARIA.Group.Core.DataAccess.RepositoryInterface;
-using EVDARIA.Group.API.Models;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.SelectListViewModel;
 using EVDARIA.Group.Common.RequestModel;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPTripStatus;
-using static EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPTripStatus.LHPTripStatus;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPGenView;
-using static EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPGenViewTripIdFromOC.LHPGenViewTripIdFromOC;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPGenViewTripIdFromOC;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPGetTripNo;
-using EVDARIA.Group.Core.BaseRepositories.GenericRepository;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPOwnStatus;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPStatus;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPC;
-using EVDARIA.Group.Core.DataAccess.ResponseViewModel.LHPExecute;
-using operationFENRINO_API;
-using EVDARIA.Group.API.Models.TCSClosureReq;
 
 namespace EVDARIA.Group.Application.Services
 {

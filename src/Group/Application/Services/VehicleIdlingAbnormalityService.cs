@@ -3,7 +3,6 @@ using EVDARIA.Group.Core.Business.ServiceInterface;
 using AutoMapper;
 using EVDARIA.Group.Core.DataAccess;
 using EVDARIA.Group.Core.DataAccess.RepositoryInterface;
-using EVDARIA.Group.Core.DataAccess.ResponseModel;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel;
 using EVDARIA.Group.Common.RequestModel;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel.VehicleIdlingAbnormalityBranchDataVM;

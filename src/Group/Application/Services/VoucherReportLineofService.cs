@@ -5,7 +5,6 @@ using EVDARIA.Group.Common.RequestModel.VoucherReportLineofServiceRequestVM;
 using AutoMapper;
 using EVDARIA.Group.Core.DataAccess;
 using EVDARIA.Group.Core.DataAccess.RepositoryInterface;
-using EVDARIA.Group.Core.DataAccess.ResponseModel;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel.VehicleIdlingAbnormalityDataVM;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel.VehicleIdlingAbnormalityRegionDataVM;

@@ -1,0 +1,8 @@
+using System.Data;
+
+namespace EVDARIA.CALLAREL.Core.Business.ViewModels
+{
+    public class TripExpenseVoucherPrintModel : DataTable
+    {
+    }
+}

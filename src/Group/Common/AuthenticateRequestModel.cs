@@ -1,0 +1,7 @@
+namespace EVDARIA.Group.Common
+{
+    public class AuthenticateRequestModel
+    {
+        public string DivisionCode { get; set; }
+    }
+}

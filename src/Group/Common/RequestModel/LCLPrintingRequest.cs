@@ -1,0 +1,7 @@
+namespace EVDARIA.Group.Common.RequestModel
+{
+    public class LCLPrintingShowRequestVM
+    {
+        public string DivisionCode { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace EVDARIA.Group.Common.RequestModel
+{
+    public class MiscReportsShowDataRequestVM
+    {
+        public string DivisionCode { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace EVDARIA.Group.Common.RequestModel
+{
+    public class VehicleIdlingAbnormalitySaveDataRequestVM
+    {
+        public string DivisionCode { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System.Data;
+using EVDARIA.Group.Common.RequestModel;
+
+namespace EVDARIA.Group.Core.Business.ServiceInterface
+{
+    public interface IChallanPrintingService
+    {
+        DataTable getChallanPrintingShowData(ChallanPrintingShowRequestVM inputParameter);
+    }
+}

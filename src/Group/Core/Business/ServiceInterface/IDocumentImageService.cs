@@ -1,0 +1,19 @@
+using EVDARIA.Group.Common.RequestModel.DocumentImageRequestVM;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel.DocumentImageResponeVM;
+
+namespace EVDARIA.Group.Core.Business.ServiceInterface
+{
+    public interface IDocumentImageService
+    {
+        ErrorModelcs DocumentImageVerify(DocumentImageRequestImgVerifyunverity inputParameter);
+        DocumentImageResponeImgDataList getDocumentImageResponeImgData(DocumentImageRequestImgDataReq inputParameter);
+        DocumentImageResponePanServiceList getDocumentImagePanServiceData(DocumentImageRequestPanSerReq inputParameter);
+        DocumentImageResponeDivCodeList getDocumentImageDivCodeData(DocumentImageRequestDivCodeReq inputParameter);
+        DocumentImageResponeCBSnoList getDocumentImageCBSNoData(DocumentImageRequestCBSnoReq inputParameter);
+        DocumentImageResponeCBSDtlList getDocumentImageCBSDtlData(DocumentImageRequestCBSDtlReq inputParameter);
+        DocumentImageResponeDocList DocumentImageDoc(DocumentImageRequestDoc inputParameter);
+        DocumentImageResponeDocTypeList DocumentImageDocType(DocumentImageRequestDoc inputParameter);
+        ErrorModelcs DocumentImageDocP(DocumentImageRequestDoc inputParameter);
+    }
+}

@@ -1,0 +1,16 @@
+using EVDARIA.Group.Common.RequestModel.SRSWorkOrderCreationRequestVM;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel.SRSWorkOrderCreationDataVM;
+
+namespace EVDARIA.Group.Core.Business.ServiceInterface
+{
+    public interface ISRSWorkOrderCreationService
+    {
+        SWOCBatteryData GetSRSWorkOrderBatteryData(SWOCBattaryNos sWOCBattaryNos);
+        SWOCItemDataList GetSRSWorkOrderItemData(SWOCItemDetail sWOCItemDetail);
+        SWOCJobDataList GetSRSWorkOrderJobData(SWOCJobDetail sWOCJobDetail);
+        SWOCLorryDataList GetSRSWorkOrderLorryData(SWOCLorryDetail sWOCLorryDetail);
+        SWOCTyreDataList GetSRSWorkOrderTyreData(SWOCTyreDetail sWOCTyreDetail);
+        SWOCVendorDataList GetSRSWorkOrderVendorData(SWOCVendorDetail sWOCVendorDetail);
+        SWOCSaveDataList SaveSRSWorkOrderCreation(SWOCSave sWOCSave);
+    }
+}

@@ -1,0 +1,8 @@
+using System.Data;
+
+namespace EVDARIA.Group.Core.Business.ViewModels
+{
+    public class ShipmentTrackingModel : DataTable
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using EVDARIA.Group.Common.RequestModel;
+
+namespace EVDARIA.Group.Core.DataAccess.RepositoryInterface
+{
+    public interface IENRVREQReportRepository
+    {
+        Group.Core.DataAccess.ResponseViewModel.ENRVREQReportDataVM.ENRVREQReportShowDataList GetENREQReport(ENRVREQReportRequestVM.ENRVREQReportShow eNRVREQReportShow);
+        Group.Core.DataAccess.ResponseViewModel.ENRVREQReportDataVM.ENRVReportBranchDataList GetENREQReportBranch(ENRVREQReportRequestVM.ENRVReportBranch eNRVReportBranch);
+    }
+}

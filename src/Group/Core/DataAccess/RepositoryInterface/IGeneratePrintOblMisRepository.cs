@@ -1,0 +1,10 @@
+using System.Data;
+using EVDARIA.Group.Common.RequestModel;
+
+namespace EVDARIA.Group.Core.DataAccess.RepositoryInterface
+{
+    public interface IGeneratePrintOblMisRepository
+    {
+        DataTable GeneratePrintOblMisShowData(GeneratePrintOblMisShowDataRequestVM inputParameter);
+    }
+}

@@ -1,0 +1,12 @@
+using System.Data;
+using EVDARIA.Group.Common.RequestModel.LHCPrintingRequestVM;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel;
+
+namespace EVDARIA.Group.Core.DataAccess.RepositoryInterface
+{
+    public interface ILHCPrintingRepository
+    {
+        ErrorModelcs getLHCPrintingPrintCheck(LHCPrintingRequestPrintCheck inputParameter);
+        DataTable getLHCPrintingShowData(LHCPrintingRequestShowData inputParameter);
+    }
+}

@@ -1,0 +1,12 @@
+using System.Data;
+using EVDARIA.Group.Common.RequestModel;
+
+namespace EVDARIA.Group.Core.DataAccess.RepositoryInterface
+{
+    public interface IOFLHVReportRepository
+    {
+        DataTable IOFLHVReportFltBranchList(IOFLHVReportFltBranchListRequestVM inputPrameter);
+        DataTable IOFLHVReportFltNoList(IOFLHVReportFltNoListRequestVM inputPrameter);
+        DataTable IOFLHVReportShowDataList(IOFLHVReportShowDataListRequestVM inputPrameter);
+    }
+}

@@ -1,0 +1,10 @@
+using System.Data;
+using EVDARIA.Group.Common.RequestModel;
+
+namespace EVDARIA.Group.Core.DataAccess.RepositoryInterface
+{
+    public interface IPrintOBLConsignmentV5Repository
+    {
+        DataTable PrintOBLConsignmentV5ShowData(PrintOBLConsignmentV5ShowDataRequestVM inputParameter);
+    }
+}

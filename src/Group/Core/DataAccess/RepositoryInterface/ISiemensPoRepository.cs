@@ -1,0 +1,12 @@
+using System.Data;
+using EVDARIA.Group.Common.RequestModel.SiemensPoRequestVM;
+using EVDARIA.Group.Core.DataAccess.ResponseViewModel;
+
+namespace EVDARIA.Group.Core.DataAccess.RepositoryInterface
+{
+    public interface ISiemensPoRepository
+    {
+        ErrorModelcs SiemensPoSaveData(SiemensPoSaveRequestVM inputparameter);
+        DataTable SiemensPoCustData(SiemensPoCustRequestVM inputparameter);
+    }
+}

@@ -1,0 +1,11 @@
+using System.Data;
+using EVDARIA.Group.Common.RequestModel.VoucherReportLineofServiceRequestVM;
+
+namespace EVDARIA.Group.Core.DataAccess.RepositoryInterface
+{
+    public interface IVoucherReportLineofServiceRepository
+    {
+        DataTable VoucherReportLineofServiceExcel(VoucherReportLineofServiceExcelRequestVM inputPrameter);
+        DataTable VoucherReportLineofServiceList(VoucherReportLineofServiceListRequestVM inputPrameter);
+    }
+}

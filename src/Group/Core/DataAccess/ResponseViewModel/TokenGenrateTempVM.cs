@@ -1,0 +1,8 @@
+using System.Data;
+
+namespace EVDARIA.Group.Core.DataAccess.ResponseViewModel
+{
+    public class TokenGenrateTempVM : DataTable
+    {
+    }
+}
