@@ -13,7 +13,7 @@ pg_ctlcluster "$version" main start 2>/dev/null || pg_ctlcluster "$version" main
 export PGOPTIONS="--client-min-messages=warning"
 run() { su postgres -c "psql -v ON_ERROR_STOP=1 -q $*"; }
 for db in tlog frt callarel ccs sea cls kls conpg pumppg; do
-  run "-c 'DROP DATABASE IF EXISTS evdaria_$db'"
+  run "-c 'DROP DATABASE IF EXISTS evdaria_$db WITH (FORCE)'"
 done
 run "-c 'DROP ROLE IF EXISTS evdaria'"
 run "-c \"CREATE ROLE evdaria LOGIN PASSWORD 'evdaria'\""

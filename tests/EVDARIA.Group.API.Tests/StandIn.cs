@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using EVDARIA.Group.API;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;

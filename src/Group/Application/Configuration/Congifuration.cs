@@ -98,6 +98,7 @@ namespace EVDARIA.Group.Application.Configuration
 			serviceCollection.AddScoped<ITyreMIService, TyreMIService>();
 			serviceCollection.AddScoped<IUplaodDieselRatePPService, UplaodDieselRatePPService>();
 			serviceCollection.AddScoped<ILoaReceivedAndVerifyService, LoaReceivedAndVerifyService>();
+			serviceCollection.AddScoped<ILCLFinalPaymentService, LCLFinalPaymentService>();
 			serviceCollection.AddScoped<IVoucherReportLineofService, VoucherReportLineofService>();
 			serviceCollection.AddScoped<IYMSGateInService, YMSGateInService>();
             // YMSService needs IUnitOfWork and IMapper from the container; the mapper is
