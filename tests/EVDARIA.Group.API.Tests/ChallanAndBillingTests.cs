@@ -142,5 +142,32 @@ namespace EVDARIA.Group.API.Tests
 
             Assert.Equal("v1", result.Rows[0]["Value"]);
         }
+    
+
+        [Theory]
+        [InlineData("P", "conpg")]
+        [InlineData("C", "cls")]
+        public void ChallanToTEVService_reads_Postgres_for_division_6_with_flag_P_and_CLS_otherwise(string flag, string database)
+        {
+            Put("conpg", "ChallanToTEVFleetDataList", new { Value = "conpg" });
+            Put("cls", "ChallanToTEVFleetDataList", new { Value = "cls" });
+
+            var result = Service<IChallanToTEVService>().ChallanToTEVFleetDataList(new ChallanToTEVFleetDataRequestVM { DivisionCode = "6", Flag = flag });
+
+            Assert.Equal(database, result.Rows[0]["Value"]);
+        }
+
+        [Fact]
+        public void ChallanService_GetclnToStn_answers_four_lists_each_from_its_own_procedure()
+        {
+            for (int list = 1; list <= 4; list++)
+            {
+                Put("frt", "GetclnToStn_" + list, new { List = list.ToString() });
+            }
+
+            var (stations, lhc, challans, dates) = Service<IChallanService>().GetclnToStn(new GetclnToStnRequestModel { DIVCODE = "2" });
+
+            Assert.Equal(new object[] { "1", "2", "3", "4" }, new[] { stations.Rows[0]["List"], lhc.Rows[0]["List"], challans.Rows[0]["List"], dates.Rows[0]["List"] });
+        }
     }
 }

@@ -151,5 +151,42 @@ namespace EVDARIA.Group.API.Tests
 
             Assert.Equal("v1", result.Rows[0]["Value"]);
         }
+    
+
+        [Theory]
+        [InlineData("P", "conpg")]
+        [InlineData("C", "pumppg")]
+        public void LCLFinalPaymentService_reads_the_Postgres_database_of_the_flag_whatever_the_division(string flag, string database)
+        {
+            Put("conpg", "LCLFinalPaymentAccountCodeList", new { Value = "conpg" });
+            Put("pumppg", "LCLFinalPaymentAccountCodeList", new { Value = "pumppg" });
+
+            var result = Service<ILCLFinalPaymentService>().LCLFinalPaymentAccountCodeList(new LCLFinalPaymentAccountCodeRequestVM { DivisionCode = "2", Flag = flag });
+
+            Assert.Equal(database, result.Rows[0]["Value"]);
+        }
+
+        [Fact]
+        public void EWayBillService_GetDlyBrn_passes_each_argument_under_its_own_name()
+        {
+            Put("frt", "GetDlyBrn", new { BRANCH = "B1" });
+
+            var result = Service<IEWayBillService>().GetDlyBrn("Pune", "411001", "B1", "T", "2");
+
+            Assert.Equal("B1", result.Rows[0]["BRANCH"]);
+            var call = Assert.Single(Calls("frt", "GetDlyBrn"));
+            Assert.Equal(new object[] { "Pune", "411001", "B1", "T", "2" }, new[] { call["to_place"], call["to_pincode"], call["dly_brn"], call["TYP"], call["DivisionCode"] });
+        }
+
+        [Fact]
+        public void EWayBillService_GetEncryptData_runs_on_the_default_database()
+        {
+            Put("tlog", "GetEncryptData", new { Value = "encrypted" });
+
+            var result = Service<IEWayBillService>().GetEncryptData("plain");
+
+            Assert.Equal("encrypted", result.Rows[0]["Value"]);
+            Assert.Equal("plain", Assert.Single(Calls("tlog", "GetEncryptData"))["QueryStr"]);
+        }
     }
 }

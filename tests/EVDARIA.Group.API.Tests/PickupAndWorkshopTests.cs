@@ -227,9 +227,47 @@ namespace EVDARIA.Group.API.Tests
         {
             Put("tlog", "SrsItemMasterOnChangeItemGrpCode", new { Value = "v1" });
 
-            var result = Service<ISrsItemMasterService>().SrsItemMasterOnChangeItemGrpCode(new SrsItemMasterRequestOnItemGrpCode {  });
+            var result = Service<ISrsItemMasterService>().SrsItemMasterOnChangeItemGrpCode(new SrsItemMasterRequestOnItemGrpCode());
 
             Assert.Equal("v1", result.Rows[0]["Value"]);
+        }
+    
+
+        [Theory]
+        [InlineData("P", "conpg")]
+        [InlineData("C", "cls")]
+        public void SrsInventoryReqService_reads_Postgres_for_division_6_with_flag_P_and_CLS_otherwise(string flag, string database)
+        {
+            Put("conpg", "GetSrsInventoryReqGrid", new { Value = "conpg" });
+            Put("cls", "GetSrsInventoryReqGrid", new { Value = "cls" });
+
+            var result = Service<ISrsInventoryReqService>().GetSrsInventoryReqGrid(new SrsInventoryReqGrid { Division_Code = "6", Flag = flag });
+
+            Assert.Equal(database, result.Rows[0]["Value"]);
+        }
+
+        [Theory]
+        [InlineData("P", "conpg")]
+        [InlineData("C", "cls")]
+        public void SRS_JOB_CARD_CREATIONService_reads_Postgres_for_division_6_with_flag_P_and_CLS_otherwise(string flag, string database)
+        {
+            Put("conpg", "ShowJFLSRSDataDetail", new { Value = "conpg" });
+            Put("cls", "ShowJFLSRSDataDetail", new { Value = "cls" });
+
+            var result = Service<ISRS_JOB_CARD_CREATIONService>().ShowJFLSRSDataDetail(new DRALELINShow { DivisionCode = "6", Flag = flag });
+
+            Assert.Equal(database, result.Rows[0]["Value"]);
+        }
+
+        [Fact]
+        public void SRSWorkOrderCreationService_saves_on_the_division_of_DIVCD()
+        {
+            Put("callarel", "SaveSRSWorkOrderCreation", new { Value = "saved" });
+
+            var result = Service<ISRSWorkOrderCreationService>().SaveSRSWorkOrderCreation(new SWOCSave { DIVCD = "3" });
+
+            Assert.Equal("saved", result.Rows[0]["Value"]);
+            Assert.Single(Calls("callarel", "SaveSRSWorkOrderCreation"));
         }
     }
 }

@@ -27,7 +27,7 @@ namespace EVDARIA.Group.API.Tests
         {
             Put("tlog", "getConsigneeLatLngupdateLoadData", new { Value = "v1" });
 
-            var result = Service<IConsigneeLatLngupdateService>().getConsigneeLatLngupdateLoadData(new ConsigneeLatLngupdateRequestVM.ConsigneeLatLngupdateLoadReq {  });
+            var result = Service<IConsigneeLatLngupdateService>().getConsigneeLatLngupdateLoadData(new ConsigneeLatLngupdateRequestVM.ConsigneeLatLngupdateLoadReq());
 
             Assert.Equal("v1", result.Rows[0]["Value"]);
         }
@@ -150,6 +150,20 @@ namespace EVDARIA.Group.API.Tests
             var result = Service<IEnrouteAdviceV1Service>().GetEAFleetData(new EnroutAdviceFleet { Division_Code = "2" });
 
             Assert.Equal("v1", result.Rows[0]["Value"]);
+        }
+    
+
+        [Theory]
+        [InlineData("P", "conpg")]
+        [InlineData("C", "cls")]
+        public void DriverChangeOwnVehicleService_reads_Postgres_for_division_6_with_flag_P_and_CLS_otherwise(string flag, string database)
+        {
+            Put("conpg", "DriverChangeOwnVehicleFltNoList", new { Value = "conpg" });
+            Put("cls", "DriverChangeOwnVehicleFltNoList", new { Value = "cls" });
+
+            var result = Service<IDriverChangeOwnVehicleService>().DriverChangeOwnVehicleFltNoList(new DriverChangeOwnVehicleFltNoRequestVM { DivisionCode = "6", Flag = flag });
+
+            Assert.Equal(database, result.Rows[0]["Value"]);
         }
     }
 }

@@ -43,7 +43,7 @@ namespace EVDARIA.Group.API.Tests
         {
             Put("tlog", "GetVehNo", new { Value = "v1" });
 
-            var result = Service<ITcvOpenService>().GetVehNo(new GetTcvOpenRequestModel {  });
+            var result = Service<ITcvOpenService>().GetVehNo(new GetTcvOpenRequestModel());
 
             Assert.Equal("v1", result.Rows[0]["Value"]);
         }
@@ -166,6 +166,42 @@ namespace EVDARIA.Group.API.Tests
             var result = Service<ItrafficPlacementandDashboardService>().GetBidData(new trafficPlacementandDashboardRequestVM.BidDataRequestVM { DivisionCode = "2" });
 
             Assert.Equal("v1", result.Rows[0]["Value"]);
+        }
+    
+
+        [Fact]
+        public void TripRunningAuthVoucherService_TEVAutoERAVsave_commits_a_saved_record()
+        {
+            Put("frt", "TripRunningAuthVoucherTEVAutoERAVsave", new { Status_Message = "Record Saved Successfully" });
+
+            var result = Service<ITripRunningAuthVoucherService>().TripRunningAuthVoucherTEVAutoERAVsave(new TripRunningAuthVoucherSaveTevRequestVM { divisionCode = "2" });
+
+            Assert.Equal("Record Saved Successfully", result.Status_Message);
+            Assert.Single(Calls("frt", "TripRunningAuthVoucherTEVAutoERAVsave"));
+        }
+
+        [Fact]
+        public void TripRunningAuthVoucherService_TEVAutoERAVsave_rolls_back_a_rejected_record_and_answers_its_message()
+        {
+            Put("frt", "TripRunningAuthVoucherTEVAutoERAVsave", new { Status_Message = "Voucher already exists" });
+
+            var result = Service<ITripRunningAuthVoucherService>().TripRunningAuthVoucherTEVAutoERAVsave(new TripRunningAuthVoucherSaveTevRequestVM { divisionCode = "2" });
+
+            Assert.Equal("Voucher already exists", result.Status_Message);
+            Assert.Empty(Calls("frt", "TripRunningAuthVoucherTEVAutoERAVsave"));
+        }
+
+        [Fact]
+        public void TCSCLService_GetTCSDTL_answers_five_lists_each_from_its_own_procedure()
+        {
+            for (int list = 1; list <= 5; list++)
+            {
+                Put("frt", "GetTCSDTL_" + list, new { List = list.ToString() });
+            }
+
+            var (details, challans, handling, delivery, collection) = Service<ITCSCLService>().GetTCSDTL(new TCSDTLRequestModel { DivisionCode = "2" });
+
+            Assert.Equal(new object[] { "1", "2", "3", "4", "5" }, new[] { details.Rows[0]["List"], challans.Rows[0]["List"], handling.Rows[0]["List"], delivery.Rows[0]["List"], collection.Rows[0]["List"] });
         }
     }
 }
