@@ -9,7 +9,7 @@ namespace EVDARIA.Group.Core.DataAccess
     /// One connection and one transaction at a time, opened on the database of a division, shared
     /// by the repositories that this unit of work creates.
     /// </summary>
-    public class UnitOfWork : IUnitOfWork
+    public class UnitOfWork : IUnitOfWork, IDisposable
     {
         private readonly IDBConnectionInfo _connectionInfo;
 
@@ -75,6 +75,14 @@ namespace EVDARIA.Group.Core.DataAccess
         {
             Type repository = typeof(UnitOfWork).Assembly.GetTypes().First(type => type.IsClass && !type.IsAbstract && typeof(T).IsAssignableFrom(type));
             return (T)Activator.CreateInstance(repository, this);
+        }
+
+        /// <summary>
+        /// Closes what a failed call left open when the scope of the request ends.
+        /// </summary>
+        public void Dispose()
+        {
+            Close();
         }
 
         private void Open(string connectionString)
