@@ -9,7 +9,7 @@ if ! ls /usr/lib/postgresql/*/bin/postgres >/dev/null 2>&1; then
 fi
 version=$(ls /usr/lib/postgresql | sort -V | tail -n 1)
 pg_lsclusters -h | grep -q "^$version main" || pg_createcluster "$version" main
-pg_ctlcluster "$version" main start 2>/dev/null || pg_ctlcluster "$version" main status >/dev/null
+pg_ctlcluster "$version" main start >/dev/null 2>&1 || pg_ctlcluster "$version" main status >/dev/null
 export PGOPTIONS="--client-min-messages=warning"
 run() { su postgres -c "psql -v ON_ERROR_STOP=1 -q $*"; }
 for db in tlog frt callarel ccs sea cls kls conpg pumppg; do
@@ -22,7 +22,7 @@ for db in tlog frt callarel ccs sea cls kls conpg pumppg; do
   {
     cat "$here/standin.sql"
     while read -r procedure; do
-      [ -n "$procedure" ] && echo "CREATE FUNCTION \"$procedure\"(parameters jsonb) RETURNS jsonb LANGUAGE sql AS \$\$ SELECT standin_answer('$procedure', parameters) \$\$;"
+      [ -n "$procedure" ] && [ "${procedure#\#}" = "$procedure" ] && echo "CREATE FUNCTION \"$procedure\"(parameters jsonb) RETURNS jsonb LANGUAGE sql AS \$\$ SELECT standin_answer('$procedure', parameters) \$\$;"
     done < "$here/procedures.txt"
   } | PGPASSWORD=evdaria psql -v ON_ERROR_STOP=1 -q -h localhost -U evdaria -d "evdaria_$db"
 done
