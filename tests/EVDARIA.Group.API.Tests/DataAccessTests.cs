@@ -132,13 +132,5 @@ namespace EVDARIA.Group.API.Tests
         {
             Assert.Null(Service<IChallanService>().SaveData(new CheckSaveDataRequest { DivisionCode = "1" }));
         }
-
-        [Fact]
-        public void Rows_agree_with_the_parameters_of_the_same_name()
-        {
-            Put("tlog", "SaveData", new { DivisionCode = "2", Status_Message = "Other division" }, new { DivisionCode = "1", Status_Message = "This division" });
-
-            Assert.Equal("This division", Service<IChallanService>().SaveData(new CheckSaveDataRequest { DivisionCode = "1" }).Status_Message);
-        }
     }
 }

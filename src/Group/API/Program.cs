@@ -24,7 +24,7 @@ namespace EVDARIA.Group.API
             WebApplication app = builder.Build();
             app.MapPost("/api/{service}/{method}", async (string service, string method, HttpContext context) =>
             {
-                Type serviceInterface = typeof(Program).Assembly.GetTypes().FirstOrDefault(type => type.IsInterface && type.Name == "I" + service && type.Namespace.EndsWith(".ServiceInterface"));
+                Type serviceInterface = typeof(Program).Assembly.GetTypes().FirstOrDefault(type => type.IsInterface && type.Name == "I" + service && service.EndsWith("Service") && type.Namespace.EndsWith(".ServiceInterface"));
                 if (serviceInterface == null)
                 {
                     return Results.NotFound();
