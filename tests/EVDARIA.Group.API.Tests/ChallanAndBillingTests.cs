@@ -114,6 +114,14 @@ namespace EVDARIA.Group.API.Tests
         }
 
         [Fact]
+        public void ChallanV1Service_rolls_back_a_failed_BTN_OK()
+        {
+            Put("frt", "GetChallanOutGoingBTNOK", UnreadableMessage);
+
+            AssertRolledBack(() => Service<IChallanV1Service>().GetChallanOutGoingBTNOK(new ChallanV1RequestVM.ChallanOutGoingBTNOK { DivisionCode = "2" }));
+        }
+
+        [Fact]
         public void ClaimInvestigationService_ClaimInvestigationCnsList()
         {
             Put("frt", "ClaimInvestigationCnsList", new { Value = "v1" });

@@ -1,3 +1,6 @@
+using System;
+using System.Linq;
+using System.Reflection;
 using EVDARIA.Group.Common.RequestModel;
 using EVDARIA.Group.Common.RequestModel.FishBoneRequestVM;
 using EVDARIA.Group.Common.RequestModel.LHCPrintingRequestVM;
@@ -187,6 +190,27 @@ namespace EVDARIA.Group.API.Tests
 
             Assert.Equal("encrypted", result.Rows[0]["Value"]);
             Assert.Equal("plain", Assert.Single(Calls("tlog", "GetEncryptData"))["QueryStr"]);
+        }
+
+        [Theory]
+        [InlineData("SaveCNS")]
+        [InlineData("SaveCNSInsert")]
+        [InlineData("SaveMUltiCNSInsert")]
+        public void EWayBillService_rolls_back_a_failed_consignment_save(string method)
+        {
+            Put("tlog", method, UnreadableMessage);
+            MethodInfo save = typeof(IEWayBillService).GetMethod(method);
+            object[] defaults = save.GetParameters().Select(parameter => parameter.ParameterType.IsValueType ? Activator.CreateInstance(parameter.ParameterType) : null).ToArray();
+
+            AssertRolledBack(() => save.Invoke(Service<IEWayBillService>(), defaults));
+        }
+
+        [Fact]
+        public void EWayBillService_rolls_back_a_failed_KAM_save()
+        {
+            Put("frt", "SaveKamDetails", UnreadableMessage);
+
+            AssertRolledBack(() => Service<IEWayBillService>().SaveKamDetails(new EwayBillSaveKamDetails { DivisionCode = "2" }));
         }
     }
 }

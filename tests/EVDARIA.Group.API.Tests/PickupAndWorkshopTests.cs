@@ -193,6 +193,16 @@ namespace EVDARIA.Group.API.Tests
         }
 
         [Fact]
+        public void SellanexTextFileService_rolls_back_a_failed_read()
+        {
+            Put("callarel", "GetTTFCustomers", UnreadableRows);
+            Put("callarel", "ShowTTFData", UnreadableRows);
+
+            AssertRolledBack(() => Service<ISellanexTextFileService>().GetTTFCustomers(new TTFCustomers { DivisionCode = "3" }));
+            AssertRolledBack(() => Service<ISellanexTextFileService>().ShowTTFData(new TTFShow { DivisionCode = "3" }));
+        }
+
+        [Fact]
         public void ShipmentTrackingService_ShipmentTrackingList()
         {
             Put("frt", "ShipmentTrackingList", new { Value = "v1" });
@@ -230,6 +240,14 @@ namespace EVDARIA.Group.API.Tests
             var result = Service<ISrsItemMasterService>().SrsItemMasterOnChangeItemGrpCode(new SrsItemMasterRequestOnItemGrpCode());
 
             Assert.Equal("v1", result.Rows[0]["Value"]);
+        }
+
+        [Fact]
+        public void SrsItemMasterService_rolls_back_a_failed_save()
+        {
+            Put("tlog", "SrsItemMasterOnSave", UnreadableMessage);
+
+            AssertRolledBack(() => Service<ISrsItemMasterService>().SrsItemMasterOnSave(new SrsItemMasterRequestOnSave()));
         }
     
 

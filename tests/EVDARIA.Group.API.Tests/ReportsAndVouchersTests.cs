@@ -53,6 +53,14 @@ namespace EVDARIA.Group.API.Tests
         }
 
         [Fact]
+        public void CreditNoteReportService_rolls_back_a_failed_read()
+        {
+            Put("callarel", "GetCreditNoteReportShowData", UnreadableRows);
+
+            AssertRolledBack(() => Service<ICreditNoteReportService>().GetCreditNoteReportShowData(new CreditNoteReportRequestVM.CreditNoteReportShow { DivisionCode = "3" }));
+        }
+
+        [Fact]
         public void ENRVREQReportService_GetENREQReport()
         {
             Put("callarel", "GetENREQReport", new { Value = "v1" });
@@ -63,6 +71,16 @@ namespace EVDARIA.Group.API.Tests
         }
 
         [Fact]
+        public void ENRVREQReportService_rolls_back_a_failed_read()
+        {
+            Put("callarel", "GetENREQReport", UnreadableRows);
+            Put("callarel", "GetENREQReportBranch", UnreadableRows);
+
+            AssertRolledBack(() => Service<IENRVREQReportService>().GetENREQReport(new ENRVREQReportRequestVM.ENRVREQReportShow { DivisionCode = "3" }));
+            AssertRolledBack(() => Service<IENRVREQReportService>().GetENREQReportBranch(new ENRVREQReportRequestVM.ENRVReportBranch { DivisionCode = "3" }));
+        }
+
+        [Fact]
         public void EWBMisRepotService_GetEWBMisGSTIN()
         {
             Put("callarel", "GetEWBMisGSTIN", new { Value = "v1" });
@@ -70,6 +88,16 @@ namespace EVDARIA.Group.API.Tests
             var result = Service<IEWBMisRepotService>().GetEWBMisGSTIN(new EWBMisRepotRequestVM.EWBMisRepotGstin { DivisionCode = "3" });
 
             Assert.Equal("v1", result.Rows[0]["Value"]);
+        }
+
+        [Fact]
+        public void EWBMisRepotService_rolls_back_a_failed_read()
+        {
+            Put("callarel", "GetEWBMisGSTIN", UnreadableRows);
+            Put("callarel", "GetEWBMISReport", UnreadableRows);
+
+            AssertRolledBack(() => Service<IEWBMisRepotService>().GetEWBMisGSTIN(new EWBMisRepotRequestVM.EWBMisRepotGstin { DivisionCode = "3" }));
+            AssertRolledBack(() => Service<IEWBMisRepotService>().GetEWBMISReport(new EWBMisRepotRequestVM.EWBMisRepotShow { DivisionCode = "3" }));
         }
 
         [Fact]
@@ -100,6 +128,16 @@ namespace EVDARIA.Group.API.Tests
             var result = Service<IDocumentImageService>().getDocumentImageResponeImgData(new DocumentImageRequestImgDataReq { divisionCode = "2" });
 
             Assert.Equal("v1", result.Rows[0]["Value"]);
+        }
+
+        [Fact]
+        public void DocumentImageService_rolls_back_a_failed_verify_and_submit()
+        {
+            Put("frt", "DocumentImageVerify", UnreadableMessage);
+            Put("frt", "DocumentImageDocP", UnreadableMessage);
+
+            AssertRolledBack(() => Service<IDocumentImageService>().DocumentImageVerify(new DocumentImageRequestImgVerifyunverity { divisionCode = "2" }));
+            AssertRolledBack(() => Service<IDocumentImageService>().DocumentImageDocP(new DocumentImageRequestDoc { divisionCode = "2" }));
         }
 
         [Fact]

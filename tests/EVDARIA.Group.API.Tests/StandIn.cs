@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using EVDARIA.Group.Core.DataAccess;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
@@ -46,6 +47,22 @@ namespace EVDARIA.Group.API.Tests
         protected T Service<T>()
         {
             return _scope.ServiceProvider.GetRequiredService<T>();
+        }
+
+        /// <summary>Rows that no table can take: a number, then a word, in one column.</summary>
+        protected static readonly object[] UnreadableRows = { new { Value = 1 }, new { Value = "x" } };
+
+        /// <summary>A row whose message is a list, which no ErrorModelcs can take.</summary>
+        protected static readonly object UnreadableMessage = new { Status_Message = new[] { "x" } };
+
+        /// <summary>
+        /// Runs a call that fails on its procedure's answer, and checks that the failure reaches the
+        /// caller and that the unit of work was rolled back, holding no connection.
+        /// </summary>
+        protected void AssertRolledBack(Action call)
+        {
+            Assert.ThrowsAny<Exception>(call);
+            Assert.Null(((UnitOfWork)Service<IUnitOfWork>()).Connection);
         }
 
         /// <summary>Puts rows that the procedure answers in the database.</summary>

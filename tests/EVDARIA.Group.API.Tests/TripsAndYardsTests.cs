@@ -49,6 +49,14 @@ namespace EVDARIA.Group.API.Tests
         }
 
         [Fact]
+        public void TcvOpenService_rolls_back_a_failed_save()
+        {
+            Put("tlog", "SaveData", UnreadableMessage);
+
+            AssertRolledBack(() => Service<ITcvOpenService>().SaveData(new GetTcvOpenRequestModel()));
+        }
+
+        [Fact]
         public void TevEnrvSummaryService_TevEnrvSummaryRegionDataList()
         {
             Put("frt", "TevEnrvSummaryRegionDataList", new { Value = "v1" });

@@ -272,9 +272,8 @@ namespace EVDARIA.CALLAREL.Application.Services
         {
             try
             {
-                // This uses the same BeginCon, map and Commit order as the other report services.
-                // The catch here only rethrows, so no Rollback is issued from this method when an
-                // exception occurs.
+                // This uses the same BeginCon, map, Commit and Rollback order as the other report
+                // services.
                 _unitOfWork.BeginCon(creditNoteReportShow.DivisionCode);
                 var result = _mapper.Map<Group.Core.DataAccess.ResponseViewModel.CreditNoteReportDataVM.CreditNoteReportShowDataList>(_creditNoteReportRepository.GetCreditNoteReportShowData(creditNoteReportShow));
                 _unitOfWork.Commit();
@@ -282,6 +281,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -305,8 +305,8 @@ namespace EVDARIA.CALLAREL.Application.Services
         {
             try
             {
-                // The request's DivisionCode is passed to BeginCon. The catch below rethrows
-                // without calling Rollback.
+                // The request's DivisionCode is passed to BeginCon. The catch below rolls back
+                // and rethrows.
                 _unitOfWork.BeginCon(eNRVREQReportShow.DivisionCode);
                 var result = _mapper.Map<Group.Core.DataAccess.ResponseViewModel.ENRVREQReportDataVM.ENRVREQReportShowDataList>(_eNRVREQReportRepository.GetENREQReport(eNRVREQReportShow));
                 _unitOfWork.Commit();
@@ -314,6 +314,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -322,8 +323,8 @@ namespace EVDARIA.CALLAREL.Application.Services
         {
             try
             {
-                // The branch lookup also needs DivisionCode set on its request. Its catch only
-                // rethrows.
+                // The branch lookup also needs DivisionCode set on its request. Its catch rolls
+                // back and rethrows.
                 _unitOfWork.BeginCon(eNRVReportBranch.DivisionCode);
                 var result = _mapper.Map<Group.Core.DataAccess.ResponseViewModel.ENRVREQReportDataVM.ENRVReportBranchDataList>(_eNRVREQReportRepository.GetENREQReportBranch(eNRVReportBranch));
                 _unitOfWork.Commit();
@@ -331,6 +332,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -363,6 +365,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -377,6 +380,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }

@@ -49,6 +49,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
                 // The exception is rethrown as is, so callers see the original error and stack
                 // trace.
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -69,6 +70,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }

@@ -45,6 +45,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             catch (Exception)
             {
                 // The exception is rethrown unchanged to keep its stack trace.
+                _unitOfWork.Rollback();
                 throw;
             }
         }

@@ -41,7 +41,8 @@ namespace EVDARIA.CALLAREL.Application.Services
             }
             catch (Exception)
             {
-                // This catch rethrows without calling Rollback.
+                // This catch rolls back before rethrowing.
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -59,6 +60,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }

@@ -73,6 +73,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
 
                 // A bare throw rethrows the exception with its original stack trace.
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -97,6 +98,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             catch (Exception)
             {
 
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -121,6 +123,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             catch (Exception)
             {
 
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -145,6 +148,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             catch (Exception)
             {
 
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -169,6 +173,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             catch (Exception)
             {
 
+                _unitOfWork.Rollback();
                 throw;
             }
         }

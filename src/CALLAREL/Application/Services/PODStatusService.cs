@@ -66,6 +66,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
 
                 // A bare throw rethrows the exception with its stack trace intact.
+                _unitOfWork.Rollback();
                 throw;
             }
         }

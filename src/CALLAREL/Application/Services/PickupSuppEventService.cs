@@ -43,7 +43,8 @@ namespace EVDARIA.CALLAREL.Application.Services
             }
             catch (Exception)
             {
-                // This catch only rethrows. It does not call Rollback.
+                // This catch rolls back, then rethrows.
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -61,6 +62,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -77,6 +79,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }

@@ -68,6 +68,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
 
                 // A bare throw rethrows the exception with its original stack trace.
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -94,6 +95,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
 
                 // The exception is rethrown unchanged.
+                _unitOfWork.Rollback();
                 throw;
             }
         }

@@ -66,6 +66,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
 
                 // A bare throw rethrows the exception with its stack trace intact.
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -90,6 +91,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             catch (Exception)
             {
 
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -114,6 +116,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             catch (Exception)
             {
 
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -138,6 +141,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             catch (Exception)
             {
                     
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -162,6 +166,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             catch (Exception)
             {
 
+                _unitOfWork.Rollback();
                 throw;
             }
         }

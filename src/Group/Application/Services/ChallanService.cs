@@ -68,6 +68,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -84,6 +85,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -113,6 +115,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -131,6 +134,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -149,6 +153,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -167,6 +172,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -183,6 +189,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -191,8 +198,8 @@ namespace EVDARIA.Group.Application.Services
         {
             try
             {
-                // The vehicle in/out save commits after mapping. With no Rollback in the catch, a
-                // failure is only rethrown.
+                // The vehicle in/out save commits after mapping. A failure is rolled back in the
+                // catch and rethrown.
                 _unitOfWork.BeginCon((RequestModel.DivCode));
                 var dataView = _challanRepository.VEHINOUTSaveData(RequestModel);
                 var dataViewModel = _mapper.Map<ErrorModelcs>(dataView);
@@ -201,6 +208,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -217,6 +225,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }

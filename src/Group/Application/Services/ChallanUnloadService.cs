@@ -51,6 +51,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }

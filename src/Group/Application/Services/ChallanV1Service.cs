@@ -71,6 +71,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -143,6 +144,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -164,6 +166,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -185,6 +188,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -208,6 +212,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }

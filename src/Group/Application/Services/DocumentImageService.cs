@@ -12,7 +12,7 @@ namespace EVDARIA.Group.Application.Services
 {
     /// <summary>
     /// Service over the document image repository. Each call opens the division's connection, maps
-    /// the result and commits. Most also roll back on failure.
+    /// the result and commits, and rolls back on failure.
     /// </summary>
     public class DocumentImageService : IDocumentImageService
     {
@@ -53,8 +53,9 @@ namespace EVDARIA.Group.Application.Services
             catch (Exception)
             {
 
-                // This catch rethrows without calling Rollback, so on failure the unit of work is
-                // left as the exception found it.
+                // This catch rolls back before rethrowing, so on failure the unit of work is left
+                // closed.
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -220,7 +221,8 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
-                // As in DocumentImageVerify, this catch rethrows without Rollback.
+                // As in DocumentImageVerify, this catch rolls back before rethrowing.
+                _unitOfWork.Rollback();
                 throw;
             }
         }

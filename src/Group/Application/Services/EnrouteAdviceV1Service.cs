@@ -43,6 +43,7 @@ namespace EVDARIA.Group.Application.Services
 
                 // The bare throw keeps the original stack trace; the caught exception is not
                 // otherwise used.
+                _unitOfWork.Rollback();
                 throw;
             }
 
@@ -60,6 +61,7 @@ namespace EVDARIA.Group.Application.Services
             catch (Exception ex)
             {
 
+                _unitOfWork.Rollback();
                 throw;
             }
 
@@ -77,6 +79,7 @@ namespace EVDARIA.Group.Application.Services
             catch (Exception ex)
             {
 
+                _unitOfWork.Rollback();
                 throw;
             }
 
@@ -94,6 +97,7 @@ namespace EVDARIA.Group.Application.Services
             catch (Exception ex)
             {
 
+                _unitOfWork.Rollback();
                 throw;
             }
 
@@ -112,9 +116,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception ex)
             {
-                // Only the save path rolls back on failure; the read methods let the exception
-                // propagate without calling Rollback, so a failed read relies on whatever the unit
-                // of work does with an open connection.
+                // As in the read methods, a failure is rolled back before it is rethrown.
                 _unitOfWork.Rollback();
                 throw;
             }

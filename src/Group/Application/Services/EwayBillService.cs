@@ -305,6 +305,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -407,6 +408,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -424,6 +426,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -441,6 +444,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -458,6 +462,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -475,6 +480,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -492,6 +498,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -509,6 +516,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -526,6 +534,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -547,6 +556,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -564,6 +574,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -582,6 +593,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -600,6 +612,7 @@ namespace EVDARIA.Group.Application.Services
             
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -618,6 +631,7 @@ namespace EVDARIA.Group.Application.Services
 
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -636,6 +650,7 @@ namespace EVDARIA.Group.Application.Services
 
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -654,6 +669,7 @@ namespace EVDARIA.Group.Application.Services
 
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -672,6 +688,7 @@ namespace EVDARIA.Group.Application.Services
 
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -720,6 +737,7 @@ namespace EVDARIA.Group.Application.Services
                 }
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }

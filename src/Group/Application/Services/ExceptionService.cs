@@ -85,7 +85,7 @@ namespace EVDARIA.Group.Application.Services
         }
 
 		/// <summary>
-		/// Unlike ErrorLog, this rethrows without rolling back, so a failed lookup reaches the
+		/// Unlike ErrorLog, this rolls back and rethrows, so a failed lookup reaches the
 		/// caller.
 		/// </summary>
 		public EncryptDecryptVM GetDecryptData(string QueryStr)
@@ -99,6 +99,7 @@ namespace EVDARIA.Group.Application.Services
 			}
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -114,6 +115,7 @@ namespace EVDARIA.Group.Application.Services
 			}
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }

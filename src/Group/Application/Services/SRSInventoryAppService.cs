@@ -41,6 +41,7 @@ namespace EVDARIA.Group.Application.Services
             catch (Exception)
             {
                 // Exceptions are rethrown unchanged.
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -58,6 +59,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -136,6 +138,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -154,6 +157,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }

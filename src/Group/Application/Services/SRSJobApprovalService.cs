@@ -40,6 +40,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
             
@@ -55,6 +56,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {                
+                _unitOfWork.Rollback();
                 throw;
             }            
         }
@@ -69,6 +71,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }            
         }
@@ -83,6 +86,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }            
         }
@@ -97,6 +101,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }            
         }
@@ -111,6 +116,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }           
         }
@@ -125,6 +131,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }            
         }
@@ -139,13 +146,14 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
             
         }
         /// <summary>
-        /// Records an approval or rejection; this is the only method in this service that rolls
-        /// back when an exception is thrown.
+        /// Records an approval or rejection; like the other methods of this service, it rolls back
+        /// when an exception is thrown.
         /// </summary>
         public ErrorModelcs SaveSRSJobApproveReject(SRSJobAppRejSave sRSJobAppRejSave) 
         {
@@ -177,6 +185,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -192,6 +201,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -206,6 +216,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }          
         }
@@ -220,6 +231,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }          
         }
@@ -234,6 +246,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }            
         }

@@ -12,7 +12,7 @@ namespace EVDARIA.Group.Application.Services
     /// <summary>
     /// Service over the job card repository. Each public method opens a connection for the
     /// request's division, runs one repository call, maps the result with AutoMapper, commits, and
-    /// on any exception (except in the two Show methods) rolls back and rethrows the original
+    /// on any exception rolls back and rethrows the original
     /// exception unchanged.
     /// </summary>
     public class SRS_JOB_CARD_CREATIONService : ISRS_JOB_CARD_CREATIONService
@@ -158,8 +158,9 @@ namespace EVDARIA.Group.Application.Services
                 }
             catch (Exception)
             {
-                // No rollback here. An exception is only rethrown, so whatever the unit of work
-                // had opened is left as it stands.
+                // Whatever the unit of work had opened is rolled back before the exception is
+                // rethrown.
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -183,13 +184,14 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
-                // As in ShowJFLSRSLorryDetail, this catch only rethrows and does not roll back.
+                // As in ShowJFLSRSLorryDetail, this catch rolls back and rethrows.
+                _unitOfWork.Rollback();
                 throw;
             }
         }
 
         /// <summary>
-        /// This is the only Postgres-routed method that rolls back on failure. The rollback applies
+        /// As in the two Show methods, a failure rolls back. The rollback applies
         /// to whichever connection the division/flag test opened.
         /// </summary>
         public ErrorModelcs SaveJFLSRSData(DRALELINSubmitList draleLinSubmitList)

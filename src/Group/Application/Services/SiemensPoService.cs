@@ -42,6 +42,7 @@ namespace EVDARIA.Group.Application.Services
             catch (Exception)
             {
                 // Exceptions are rethrown to the caller unchanged.
+                _unitOfWork.Rollback();
                 throw;
             }
         }
@@ -61,6 +62,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }

@@ -155,8 +155,8 @@ namespace EVDARIA.Group.Application.Services
         }
 
         /// <summary>
-        /// The save path begins the unit of work, saves, maps and commits. Its catch only rethrows
-        /// and does not call Rollback, unlike every other method in this file.
+        /// The save path begins the unit of work, saves, maps and commits. Like every other method
+        /// in this file, its catch calls Rollback before rethrowing.
         /// </summary>
         public ErrorModelcs SaveData(GetTcvOpenRequestModel getTcvOpenRequestModel)
         {
@@ -170,6 +170,7 @@ namespace EVDARIA.Group.Application.Services
             }
             catch (Exception ex)
             {
+                _unitOfWork.Rollback();
                 throw;
             }
         }

@@ -45,7 +45,8 @@ namespace EVDARIA.Group.Application.Services
       }
       catch (Exception)
       {
-        // Rethrows with the original stack trace; no rollback or cleanup happens in this method.
+        // Rolls back what the call opened, then rethrows with the original stack trace.
+        this._unitOfWork.Rollback();
         throw;
       }
     }
@@ -61,6 +62,7 @@ namespace EVDARIA.Group.Application.Services
       }
       catch (Exception)
       {
+        this._unitOfWork.Rollback();
         throw;
       }
     }
@@ -75,6 +77,7 @@ namespace EVDARIA.Group.Application.Services
       }
       catch (Exception)
       {
+        this._unitOfWork.Rollback();
         throw;
       }
     }
@@ -90,6 +93,7 @@ namespace EVDARIA.Group.Application.Services
       }
       catch (Exception)
       {
+        this._unitOfWork.Rollback();
         throw;
       }
     }
@@ -105,6 +109,7 @@ namespace EVDARIA.Group.Application.Services
       }
       catch (Exception)
       {
+        this._unitOfWork.Rollback();
         throw;
       }
     }
@@ -126,6 +131,7 @@ namespace EVDARIA.Group.Application.Services
       }
       catch (Exception)
       {
+        this._unitOfWork.Rollback();
         throw;
       }
     }
@@ -143,6 +149,7 @@ namespace EVDARIA.Group.Application.Services
 		}
 		catch (Exception)
 		{
+			this._unitOfWork.Rollback();
 			throw;
 		}
 	}
@@ -157,6 +164,7 @@ namespace EVDARIA.Group.Application.Services
       }
       catch (Exception)
       {
+        this._unitOfWork.Rollback();
         throw;
       }
     }
@@ -171,6 +179,7 @@ namespace EVDARIA.Group.Application.Services
       }
       catch (Exception)
       {
+        this._unitOfWork.Rollback();
         throw;
       }
     }
