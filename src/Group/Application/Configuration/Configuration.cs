@@ -12,7 +12,7 @@ namespace EVDARIA.Group.Application.Configuration
 	/// Extension entry point for wiring the application layer into the container; it must be called
 	/// once at startup before any service is resolved.
 	/// </summary>
-	public static class Congifuration
+	public static class Configuration
 	{
 		/// <summary>
 		/// Registers services from both the Group and CALLAREL application namespaces, then the single
@@ -113,13 +113,13 @@ namespace EVDARIA.Group.Application.Configuration
 			// The mapper configuration is built once here from MappingProfile, and every
 			// ErrorModelcs and container list map used by the services must be declared in that
 			// profile.
-			MapperConfiguration mappingconfigurtion = new MapperConfiguration(mc =>
+			MapperConfiguration mappingConfiguration = new MapperConfiguration(mc =>
 			{
 				mc.AddProfile(new MappingProfile());
 			});
 			// CreateMapper returns an IMapper bound to this configuration; maps are checked when
 			// they are used, not at registration.
-			IMapper mapper = mappingconfigurtion.CreateMapper();
+			IMapper mapper = mappingConfiguration.CreateMapper();
 			// Registered as a singleton of the built instance, so all scoped services share one
 			// mapper; the generic overload registers it under IMapper because the variable's
 			// declared type is IMapper.
