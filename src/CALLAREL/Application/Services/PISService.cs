@@ -65,9 +65,9 @@ namespace EVDARIA.CALLAREL.Application.Services
                 _unitOfWork.BeginCon(pISAccountNo.DivisionCode);
                 // Mapping runs before Commit, so a mapping failure throws before anything is
                 // committed.
-                var iReturnValue = _mapper.Map<PISAccountNoDataList>(_pISRepository.GetPISAccountNos(pISAccountNo));
+                var result = _mapper.Map<PISAccountNoDataList>(_pISRepository.GetPISAccountNos(pISAccountNo));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -91,9 +91,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
                 // The connection follows the request's division code.
                 _unitOfWork.BeginCon(pISBankCode.DivisionCode);
-                var iReturnValue = _mapper.Map<PISBankCodeDataList>(_pISRepository.GetPISBankCodes(pISBankCode));
+                var result = _mapper.Map<PISBankCodeDataList>(_pISRepository.GetPISBankCodes(pISBankCode));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -116,9 +116,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
                 // The connection follows the request's division code.
                 _unitOfWork.BeginCon(pISBankDtl.DivisionCode);
-                var iReturnValue = _mapper.Map<PISBankDtlDataList>(_pISRepository.GetPISBankDetails(pISBankDtl));
+                var result = _mapper.Map<PISBankDtlDataList>(_pISRepository.GetPISBankDetails(pISBankDtl));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -141,9 +141,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
                 // The connection follows the request's division code.
                 _unitOfWork.BeginCon(pISChequeDetail.DivisionCode);
-                var iReturnValue = _mapper.Map<PISChequeDataList>(_pISRepository.GetPISChequeDetail(pISChequeDetail));
+                var result = _mapper.Map<PISChequeDataList>(_pISRepository.GetPISChequeDetail(pISChequeDetail));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -166,9 +166,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
                 // The connection follows the request's division code.
                 _unitOfWork.BeginCon(pISCustomers.DivisionCode);
-                var iReturnValue = _mapper.Map<PISCustomersDataList>(_pISRepository.GetPISCustomers(pISCustomers));
+                var result = _mapper.Map<PISCustomersDataList>(_pISRepository.GetPISCustomers(pISCustomers));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -190,9 +190,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             try
             {
                 _unitOfWork.BeginCon(pISShow.DivisionCode);
-                var iReturnValue = _mapper.Map<PISShowDataList>(_pISRepository.GetPISDataShow(pISShow));
+                var result = _mapper.Map<PISShowDataList>(_pISRepository.GetPISDataShow(pISShow));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -215,9 +215,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             try
             {
                 _unitOfWork.BeginCon(pISRefno.DivisionCode);
-                var iReturnValue = _mapper.Map<PISRefnoData>(_pISRepository.GetPISRefno(pISRefno));
+                var result = _mapper.Map<PISRefnoData>(_pISRepository.GetPISRefno(pISRefno));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
 
             }
             catch (Exception)
@@ -244,10 +244,10 @@ namespace EVDARIA.CALLAREL.Application.Services
                 _unitOfWork.BeginCon(pISSave.DivisionCode);
                 // The repository result is mapped to ErrorModelcs, so the caller gets the save
                 // outcome from the returned object.
-                var iReturnValue = _mapper.Map<EVDARIA.Group.Core.DataAccess.ResponseViewModel.ErrorModelcs>(_pISRepository.SavePIS(pISSave));
+                var result = _mapper.Map<EVDARIA.Group.Core.DataAccess.ResponseViewModel.ErrorModelcs>(_pISRepository.SavePIS(pISSave));
                 // Commit comes only after the save and the mapping have both succeeded.
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {

@@ -58,9 +58,9 @@ namespace EVDARIA.CALLAREL.Application.Services
                 // The connection is opened for the request's division before the query runs.
                 _unitOfWork.BeginCon(pODSTS.DivisionCode);
                 // The result is mapped before Commit, so a mapping error throws before commit.
-                var iReturnValue = _mapper.Map<PODSTSDataList>(_pODStatusRepository.GetPODSData(pODSTS));
+                var result = _mapper.Map<PODSTSDataList>(_pODStatusRepository.GetPODSData(pODSTS));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {

@@ -58,9 +58,9 @@ namespace EVDARIA.CALLAREL.Application.Services
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 // The repository result is passed through the mapper as a DataTable, not a typed
                 // list.
-                var iReturnValue = _mapper.Map<DataTable >(_printOBLConsignmentV5Repository.PrintOBLConsignmentV5ShowData(inputParameter));
+                var result = _mapper.Map<DataTable >(_printOBLConsignmentV5Repository.PrintOBLConsignmentV5ShowData(inputParameter));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {

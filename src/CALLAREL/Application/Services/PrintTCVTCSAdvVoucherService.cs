@@ -59,10 +59,10 @@ namespace EVDARIA.CALLAREL.Application.Services
                 // BeginCon must come first; the repository call depends on the division connection
                 // it opens.
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                var iReturnValue = _mapper.Map<PrintTCVTCSAdvVoucherShowDataList>(_printTCVTCSAdvVoucherRepository.PrintTCVTCSAdvVoucherShowDataList(inputParameter));
+                var result = _mapper.Map<PrintTCVTCSAdvVoucherShowDataList>(_printTCVTCSAdvVoucherRepository.PrintTCVTCSAdvVoucherShowDataList(inputParameter));
                 // Commit comes only after the query and the mapping have both succeeded.
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -85,9 +85,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
                 // The connection follows the request's division code.
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                var iReturnValue = _mapper.Map<PrintTCVTCSAdvVoucherTcvDataList>(_printTCVTCSAdvVoucherRepository.PrintTCVTCSAdvVoucherTcvDataList(inputParameter));
+                var result = _mapper.Map<PrintTCVTCSAdvVoucherTcvDataList>(_printTCVTCSAdvVoucherRepository.PrintTCVTCSAdvVoucherTcvDataList(inputParameter));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -112,9 +112,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
                 // The connection follows the request's division code.
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                var iReturnValue = _mapper.Map<PrintTCVTCSAdvVoucherTcsList>(_printTCVTCSAdvVoucherRepository.PrintTCVTCSAdvVoucherTcsList(inputParameter));
+                var result = _mapper.Map<PrintTCVTCSAdvVoucherTcsList>(_printTCVTCSAdvVoucherRepository.PrintTCVTCSAdvVoucherTcsList(inputParameter));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {

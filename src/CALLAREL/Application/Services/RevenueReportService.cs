@@ -56,9 +56,9 @@ namespace EVDARIA.CALLAREL.Application.Services
                 // The connection is chosen by the request's division code.
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 // The repository result is passed through the mapper as a DataTable.
-                var iReturnValue = _mapper.Map<DataTable>(_revenueReportRepository.RevenueReportDataList(inputParameter));
+                var result = _mapper.Map<DataTable>(_revenueReportRepository.RevenueReportDataList(inputParameter));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {

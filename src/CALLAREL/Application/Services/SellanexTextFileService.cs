@@ -60,9 +60,9 @@ namespace EVDARIA.CALLAREL.Application.Services
                 // runs.
                 _unitOfWork.BeginCon(tTFCustomers.DivisionCode);
                 // Mapping happens before Commit, so a mapping error throws before commit.
-                var iReturnValue = _mapper.Map<TTFCustomerDataList>(_sellanexTextFileRepository.GetTTFCustomers(tTFCustomers));
+                var result = _mapper.Map<TTFCustomerDataList>(_sellanexTextFileRepository.GetTTFCustomers(tTFCustomers));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -87,9 +87,9 @@ namespace EVDARIA.CALLAREL.Application.Services
                 // The connection follows the request's division code.
                 _unitOfWork.BeginCon(tTFShow.DivisionCode);
                 // The repository result is mapped to TTFShowDataList before commit.
-                var iReturnValue = _mapper.Map<TTFShowDataList>(_sellanexTextFileRepository.ShowTTFData(tTFShow));
+                var result = _mapper.Map<TTFShowDataList>(_sellanexTextFileRepository.ShowTTFData(tTFShow));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {

@@ -58,9 +58,9 @@ namespace EVDARIA.CALLAREL.Application.Services
                 // call.
                 _unitOfWork.BeginCon(inputParameter.divcode);
                 // Fleet details are mapped to TripExpenseVoucherPrintFleetDtlList before commit.
-                var iReturnValue = _mapper.Map<TripExpenseVoucherPrintFleetDtlList>(_tripExpenseVoucherPrintRepository.getTripExpenseVoucherPrintFleetDtlData(inputParameter));
+                var result = _mapper.Map<TripExpenseVoucherPrintFleetDtlList>(_tripExpenseVoucherPrintRepository.getTripExpenseVoucherPrintFleetDtlData(inputParameter));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -83,9 +83,9 @@ namespace EVDARIA.CALLAREL.Application.Services
                 // The connection is opened for the request's divcode.
                 _unitOfWork.BeginCon(inputParameter.divcode);
                 // The GPS call returns its outcome as an ErrorModelcs, not as a data list.
-                var iReturnValue = _mapper.Map<ErrorModelcs>(_tripExpenseVoucherPrintRepository.getTripExpenseVoucherPrintGPSData(inputParameter));
+                var result = _mapper.Map<ErrorModelcs>(_tripExpenseVoucherPrintRepository.getTripExpenseVoucherPrintGPSData(inputParameter));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -108,9 +108,9 @@ namespace EVDARIA.CALLAREL.Application.Services
                 // The connection is opened for the request's divcode.
                 _unitOfWork.BeginCon(inputParameter.divcode);
                 // Excel data is mapped to TripExpenseVoucherPrintExcelList.
-                var iReturnValue = _mapper.Map<TripExpenseVoucherPrintExcelList>(_tripExpenseVoucherPrintRepository.getTripExpenseVoucherPrintExcelData(inputParameter));
+                var result = _mapper.Map<TripExpenseVoucherPrintExcelList>(_tripExpenseVoucherPrintRepository.getTripExpenseVoucherPrintExcelData(inputParameter));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -132,10 +132,10 @@ namespace EVDARIA.CALLAREL.Application.Services
                 // Despite the get prefix, this is the update path; its outcome comes back as an
                 // ErrorModelcs.
                 _unitOfWork.BeginCon(inputParameter.divcode);
-                var iReturnValue = _mapper.Map<ErrorModelcs>(_tripExpenseVoucherPrintRepository.getTripExpenseVoucherPrintUpdateData(inputParameter));
+                var result = _mapper.Map<ErrorModelcs>(_tripExpenseVoucherPrintRepository.getTripExpenseVoucherPrintUpdateData(inputParameter));
                 // The update is committed only after the repository call and the mapping succeed.
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -158,9 +158,9 @@ namespace EVDARIA.CALLAREL.Application.Services
                 // This method takes the same Excel request type but returns a single map-data
                 // object, not a list.
                 _unitOfWork.BeginCon(inputParameter.divcode);
-                var iReturnValue = _mapper.Map<TripExpenseVoucherPrintExcelMapData>(_tripExpenseVoucherPrintRepository.getTripExpenseVoucherPrintMapData(inputParameter));
+                var result = _mapper.Map<TripExpenseVoucherPrintExcelMapData>(_tripExpenseVoucherPrintRepository.getTripExpenseVoucherPrintMapData(inputParameter));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {

@@ -58,9 +58,9 @@ namespace EVDARIA.CALLAREL.Application.Services
                 // The connection is opened for the request's division before the query runs.
                 _unitOfWork.BeginCon(tyreMISaveVeh.DivisionCode);
                 // Mapping happens before Commit, so a mapping error throws before commit.
-                var iReturnValue = _mapper.Map<TyreMISaveVehDataList>(_tyreMISRepository.GetTyreMISaveVehData(tyreMISaveVeh));
+                var result = _mapper.Map<TyreMISaveVehDataList>(_tyreMISRepository.GetTyreMISaveVehData(tyreMISaveVeh));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -84,9 +84,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
                 // The connection follows the request's division code.
                 _unitOfWork.BeginCon(tyreMISExport.DivisionCode);
-                var iReturnValue = _mapper.Map<TyreMISExportDataList>(_tyreMISRepository.GetTyreMISExportData(tyreMISExport));
+                var result = _mapper.Map<TyreMISExportDataList>(_tyreMISRepository.GetTyreMISExportData(tyreMISExport));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -109,9 +109,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
                 // The connection follows the request's division code.
                 _unitOfWork.BeginCon(tyreMISFleetDetails.DivisionCode);
-                var iReturnValue = _mapper.Map<TyreMISFleetDataList>(_tyreMISRepository.GetTyreMISFleetData(tyreMISFleetDetails));
+                var result = _mapper.Map<TyreMISFleetDataList>(_tyreMISRepository.GetTyreMISFleetData(tyreMISFleetDetails));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -134,9 +134,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
                 // The connection follows the request's division code.
                 _unitOfWork.BeginCon(tyreMISNonScan.DivisionCode);
-                var iReturnValue = _mapper.Map<TyreMISNonScanDataList>(_tyreMISRepository.GetTyreMISNonScanData(tyreMISNonScan));
+                var result = _mapper.Map<TyreMISNonScanDataList>(_tyreMISRepository.GetTyreMISNonScanData(tyreMISNonScan));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -159,9 +159,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
                 // The connection follows the request's division code.
                 _unitOfWork.BeginCon(tyreMISOthVeh.DivisionCode);
-                var iReturnValue = _mapper.Map<TyreMISOthVehDataList>(_tyreMISRepository.GetTyreMISOthVehData(tyreMISOthVeh));
+                var result = _mapper.Map<TyreMISOthVehDataList>(_tyreMISRepository.GetTyreMISOthVehData(tyreMISOthVeh));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -184,9 +184,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
                 // The connection follows the request's division code.
                 _unitOfWork.BeginCon(tyreMISProcess.DivisionCode);
-                var iReturnValue = _mapper.Map<TyreMISProcessDataList>(_tyreMISRepository.GetTyreMISProcessData(tyreMISProcess));
+                var result = _mapper.Map<TyreMISProcessDataList>(_tyreMISRepository.GetTyreMISProcessData(tyreMISProcess));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {
@@ -208,9 +208,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
                 // The connection follows the request's division code.
                 _unitOfWork.BeginCon(tyreMISBtn.DivisionCode);
-                var iReturnValue = _mapper.Map<TyreMISBtnDataList>(_tyreMISRepository.GetTyreMISBtnData(tyreMISBtn));
+                var result = _mapper.Map<TyreMISBtnDataList>(_tyreMISRepository.GetTyreMISBtnData(tyreMISBtn));
                 _unitOfWork.Commit();
-                return iReturnValue;
+                return result;
             }
             catch (Exception)
             {

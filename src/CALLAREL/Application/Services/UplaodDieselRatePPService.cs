@@ -37,9 +37,9 @@ namespace EVDARIA.CALLAREL.Application.Services
                 // the connection the call runs on.
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 // Mapping happens before Commit, so a mapping failure also rolls the call back.
-                UplaodDieselRatePPBrnDataList eval = _mapper.Map<UplaodDieselRatePPBrnDataList>(_uplaodDieselRatePPRepository.UplaodDieselRatePPBrnDtl(inputParameter));
+                UplaodDieselRatePPBrnDataList result = _mapper.Map<UplaodDieselRatePPBrnDataList>(_uplaodDieselRatePPRepository.UplaodDieselRatePPBrnDtl(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -55,9 +55,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                UplaodDieselRatePPacntrDataList eval = _mapper.Map<UplaodDieselRatePPacntrDataList>(_uplaodDieselRatePPRepository.UplaodDieselRatePPAcntrDtl(inputParameter));
+                UplaodDieselRatePPacntrDataList result = _mapper.Map<UplaodDieselRatePPacntrDataList>(_uplaodDieselRatePPRepository.UplaodDieselRatePPAcntrDtl(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -75,9 +75,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                ErrorModelcs eval = _mapper.Map<ErrorModelcs>(_uplaodDieselRatePPRepository.UplaodDieselRatePPProceedBtn(inputParameter));
+                ErrorModelcs result = _mapper.Map<ErrorModelcs>(_uplaodDieselRatePPRepository.UplaodDieselRatePPProceedBtn(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -94,9 +94,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                UplaodDieselRatePPUploadDataList eval = _mapper.Map<UplaodDieselRatePPUploadDataList>(_uplaodDieselRatePPRepository.UplaodDieselRatePPUploadBtn(inputParameter));
+                UplaodDieselRatePPUploadDataList result = _mapper.Map<UplaodDieselRatePPUploadDataList>(_uplaodDieselRatePPRepository.UplaodDieselRatePPUploadBtn(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -110,9 +110,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                UplaodDieselRatePPBindDataList eval = _mapper.Map<UplaodDieselRatePPBindDataList>(_uplaodDieselRatePPRepository.UplaodDieselRatePPBindData(inputParameter));
+                UplaodDieselRatePPBindDataList result = _mapper.Map<UplaodDieselRatePPBindDataList>(_uplaodDieselRatePPRepository.UplaodDieselRatePPBindData(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -126,9 +126,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                UplaodDieselRatePPRblTypeDataList eval = _mapper.Map<UplaodDieselRatePPRblTypeDataList>(_uplaodDieselRatePPRepository.UplaodDieselRatePPRblTypeData(inputParameter));
+                UplaodDieselRatePPRblTypeDataList result = _mapper.Map<UplaodDieselRatePPRblTypeDataList>(_uplaodDieselRatePPRepository.UplaodDieselRatePPRblTypeData(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -142,9 +142,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                UplaodDieselRatePPGridBindDataList eval = _mapper.Map<UplaodDieselRatePPGridBindDataList>(_uplaodDieselRatePPRepository.UplaodDieselRatePPGridBind(inputParameter));
+                UplaodDieselRatePPGridBindDataList result = _mapper.Map<UplaodDieselRatePPGridBindDataList>(_uplaodDieselRatePPRepository.UplaodDieselRatePPGridBind(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -162,9 +162,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                ErrorModelcs eval = _mapper.Map<ErrorModelcs>(_uplaodDieselRatePPRepository.UplaodDieselRatePPAddBtn(inputParameter));
+                ErrorModelcs result = _mapper.Map<ErrorModelcs>(_uplaodDieselRatePPRepository.UplaodDieselRatePPAddBtn(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -178,9 +178,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                ErrorModelcs eval = _mapper.Map<ErrorModelcs>(_uplaodDieselRatePPRepository.UplaodDieselRatePPBtnUpd(inputParameter));
+                ErrorModelcs result = _mapper.Map<ErrorModelcs>(_uplaodDieselRatePPRepository.UplaodDieselRatePPBtnUpd(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -193,9 +193,9 @@ namespace EVDARIA.CALLAREL.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                UplaodDieselRatePPSuppCodeList eval = _mapper.Map<UplaodDieselRatePPSuppCodeList>(_uplaodDieselRatePPRepository.UplaodDieselRatePPSuppCodeData(inputParameter));
+                UplaodDieselRatePPSuppCodeList result = _mapper.Map<UplaodDieselRatePPSuppCodeList>(_uplaodDieselRatePPRepository.UplaodDieselRatePPSuppCodeData(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
