@@ -27,16 +27,16 @@ namespace EVDARIA.CALLAREL.Application.Services
             _oFLHVReportRepository =   _unitOfWork.GetRepository<IOFLHVReportRepository>();
         }
 
-        public DataTable IOFLHVReportFltBranchList(IOFLHVReportFltBranchListRequestVM inputPrameter)
+        public DataTable IOFLHVReportFltBranchList(IOFLHVReportFltBranchListRequestVM inputParameter)
         {
             try
             {
                 // BeginCon must run first, because the division code on the request selects the
                 // database.
-                _unitOfWork.BeginCon(inputPrameter.DivisionCode);
+                _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 // The result is mapped to a DataTable before Commit, so a mapping error is also
                 // rolled back.
-                var result = _mapper.Map<DataTable>(_oFLHVReportRepository.IOFLHVReportFltBranchList(inputPrameter));
+                var result = _mapper.Map<DataTable>(_oFLHVReportRepository.IOFLHVReportFltBranchList(inputParameter));
                 _unitOfWork.Commit();
                 return result;
 
@@ -48,12 +48,12 @@ namespace EVDARIA.CALLAREL.Application.Services
                 throw;
             }
         }
-        public DataTable IOFLHVReportFltNoList(IOFLHVReportFltNoListRequestVM inputPrameter)
+        public DataTable IOFLHVReportFltNoList(IOFLHVReportFltNoListRequestVM inputParameter)
         {
             try
             {
-                _unitOfWork.BeginCon(inputPrameter.DivisionCode);
-                var result = _mapper.Map<DataTable>(_oFLHVReportRepository.IOFLHVReportFltNoList(inputPrameter));
+                _unitOfWork.BeginCon(inputParameter.DivisionCode);
+                var result = _mapper.Map<DataTable>(_oFLHVReportRepository.IOFLHVReportFltNoList(inputParameter));
                 _unitOfWork.Commit();
                 return result;
 
@@ -64,12 +64,12 @@ namespace EVDARIA.CALLAREL.Application.Services
                 throw;
             }
         }
-        public DataTable IOFLHVReportShowDataList(IOFLHVReportShowDataListRequestVM inputPrameter)
+        public DataTable IOFLHVReportShowDataList(IOFLHVReportShowDataListRequestVM inputParameter)
         {
             try
             {
-                _unitOfWork.BeginCon(inputPrameter.DivisionCode);
-                var result = _mapper.Map<DataTable>(_oFLHVReportRepository.IOFLHVReportShowDataList(inputPrameter));
+                _unitOfWork.BeginCon(inputParameter.DivisionCode);
+                var result = _mapper.Map<DataTable>(_oFLHVReportRepository.IOFLHVReportShowDataList(inputParameter));
                 _unitOfWork.Commit();
                 return result;
 

@@ -5,8 +5,8 @@ namespace EVDARIA.Group.Core.Business.ServiceInterface
 {
     public interface IOFLHVReportService
     {
-        DataTable IOFLHVReportFltBranchList(IOFLHVReportFltBranchListRequestVM inputPrameter);
-        DataTable IOFLHVReportFltNoList(IOFLHVReportFltNoListRequestVM inputPrameter);
-        DataTable IOFLHVReportShowDataList(IOFLHVReportShowDataListRequestVM inputPrameter);
+        DataTable IOFLHVReportFltBranchList(IOFLHVReportFltBranchListRequestVM inputParameter);
+        DataTable IOFLHVReportFltNoList(IOFLHVReportFltNoListRequestVM inputParameter);
+        DataTable IOFLHVReportShowDataList(IOFLHVReportShowDataListRequestVM inputParameter);
     }
 }

@@ -11,19 +11,19 @@ namespace EVDARIA.Group.Core.DataAccess.Repository
         {
         }
 
-        public DataTable IOFLHVReportFltBranchList(IOFLHVReportFltBranchListRequestVM inputPrameter)
+        public DataTable IOFLHVReportFltBranchList(IOFLHVReportFltBranchListRequestVM inputParameter)
         {
-            return Execute<DataTable>(inputPrameter);
+            return Execute<DataTable>(inputParameter);
         }
 
-        public DataTable IOFLHVReportFltNoList(IOFLHVReportFltNoListRequestVM inputPrameter)
+        public DataTable IOFLHVReportFltNoList(IOFLHVReportFltNoListRequestVM inputParameter)
         {
-            return Execute<DataTable>(inputPrameter);
+            return Execute<DataTable>(inputParameter);
         }
 
-        public DataTable IOFLHVReportShowDataList(IOFLHVReportShowDataListRequestVM inputPrameter)
+        public DataTable IOFLHVReportShowDataList(IOFLHVReportShowDataListRequestVM inputParameter)
         {
-            return Execute<DataTable>(inputPrameter);
+            return Execute<DataTable>(inputParameter);
         }
     }
 }
