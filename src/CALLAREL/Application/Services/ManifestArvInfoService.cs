@@ -17,7 +17,7 @@ namespace EVDARIA.CALLAREL.Application.Services
     {
         private readonly IUnitOfWork _unitOfWork;
         private IMapper _mapper;
-        private readonly IManifestArvInfoRespository _manifestArvInfoRespository;
+        private readonly IManifestArvInfoRespository _manifestArvInfoRepository;
         /// <summary>
         /// The repository shares this unit of work, so reads and saves run on the connection
         /// BeginCon opens.
@@ -26,7 +26,7 @@ namespace EVDARIA.CALLAREL.Application.Services
         {
             this._unitOfWork = unitOfWork;
             this._mapper = mapper;
-            this._manifestArvInfoRespository = _unitOfWork.GetRepository<IManifestArvInfoRespository>();
+            this._manifestArvInfoRepository = _unitOfWork.GetRepository<IManifestArvInfoRespository>();
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace EVDARIA.CALLAREL.Application.Services
             {
                 // The connection must be opened on the division before the repository is queried.
                 _unitOfWork.BeginCon(manifestArvInfoShow.DivisionCode);
-                ManifestArvInfoShowDataList result = _mapper.Map<ManifestArvInfoShowDataList>(_manifestArvInfoRespository.GetManifestArvInfoData(manifestArvInfoShow));
+                ManifestArvInfoShowDataList result = _mapper.Map<ManifestArvInfoShowDataList>(_manifestArvInfoRepository.GetManifestArvInfoData(manifestArvInfoShow));
                 _unitOfWork.Commit();
                 return result;            
             }
@@ -60,7 +60,7 @@ namespace EVDARIA.CALLAREL.Application.Services
                 _unitOfWork.BeginCon(manifestArvInfoSave.DivisionCode);
                 // The save is committed only after its result maps; any exception before Commit
                 // rolls it back.
-                ErrorModelcs result = _mapper.Map<ErrorModelcs>(_manifestArvInfoRespository.SaveManifestArvInfoData(manifestArvInfoSave));
+                ErrorModelcs result = _mapper.Map<ErrorModelcs>(_manifestArvInfoRepository.SaveManifestArvInfoData(manifestArvInfoSave));
                 _unitOfWork.Commit();
                 return result;            
             }
