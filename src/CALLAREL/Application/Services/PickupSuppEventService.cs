@@ -87,8 +87,7 @@ namespace EVDARIA.CALLAREL.Application.Services
 
         #region Save
         /// <summary>
-        /// Despite the Get prefix, this method saves. It is the only method in this class whose
-        /// catch rolls back before rethrowing.
+        /// Despite the Get prefix, this method saves.
         /// </summary>
         public ErrorModelcs GetPickupSuppEventSave(PickupSuppEventSaveList pickupSuppEventSaveList)
         {
