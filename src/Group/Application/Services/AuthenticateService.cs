@@ -39,7 +39,7 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                UserSessionModel eval = null;
+                UserSessionModel userSession = null;
                 AuthenticatedUserList userVM = null;
                 
                 // Sign-in runs first because the session is loaded only when this result has no
@@ -50,10 +50,10 @@ namespace EVDARIA.Group.Application.Services
                 // committed.
                 if (userVM.Error == null)
                 {
-                    eval = _mapper.Map<UserSessionModel>(_authenticateRepository.GetSessionData(inputParameter));
+                    userSession = _mapper.Map<UserSessionModel>(_authenticateRepository.GetSessionData(inputParameter));
                 }
                 _unitOfWork.Commit();
-                return (userVM, eval);
+                return (userVM, userSession);
             }
             catch (System.Exception)
             {
@@ -89,9 +89,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                AuthenticatedVoucherDetailsList eval = _mapper.Map<AuthenticatedVoucherDetailsList>(_authenticateRepository.VoucherDeatils(inputParameter));
+                AuthenticatedVoucherDetailsList result = _mapper.Map<AuthenticatedVoucherDetailsList>(_authenticateRepository.VoucherDeatils(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -107,9 +107,9 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 // The repository result goes through the mapper into a DataTable instead of a
                 // typed list.
-                System.Data.DataTable eval = _mapper.Map<System.Data.DataTable>(_authenticateRepository.PickupgetItemForCnf(inputParameter));
+                System.Data.DataTable result = _mapper.Map<System.Data.DataTable>(_authenticateRepository.PickupgetItemForCnf(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {

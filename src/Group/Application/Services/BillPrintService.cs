@@ -37,9 +37,9 @@ namespace EVDARIA.Group.Application.Services
                 // The connection has to be opened for the request's division before the repository
                 // is used.
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                ErrorModelcs eval = _mapper.Map<ErrorModelcs>(_billPrintRepository.BillPrintForCALLARELUpdateBtn(inputParameter));
+                ErrorModelcs result = _mapper.Map<ErrorModelcs>(_billPrintRepository.BillPrintForCALLARELUpdateBtn(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -55,9 +55,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                BillPrintForCALLARELBillDtlList eval = _mapper.Map<BillPrintForCALLARELBillDtlList>(_billPrintRepository.getBillPrintForCALLARELBillDtlData(inputParameter));
+                BillPrintForCALLARELBillDtlList result = _mapper.Map<BillPrintForCALLARELBillDtlList>(_billPrintRepository.getBillPrintForCALLARELBillDtlData(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -71,9 +71,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                BillPrintForCALLARELCustList eval = _mapper.Map<BillPrintForCALLARELCustList>(_billPrintRepository.getBillPrintForCALLARELCustData(inputParameter));
+                BillPrintForCALLARELCustList result = _mapper.Map<BillPrintForCALLARELCustList>(_billPrintRepository.getBillPrintForCALLARELCustData(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -91,9 +91,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                System.Data.DataTable eval = _mapper.Map<System.Data.DataTable>(_billPrintRepository.getBillPrintForSCSIRNDtlData(inputParameter));
+                System.Data.DataTable result = _mapper.Map<System.Data.DataTable>(_billPrintRepository.getBillPrintForSCSIRNDtlData(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -107,9 +107,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                BillPrintForSCSPODtlList eval = _mapper.Map<BillPrintForSCSPODtlList>(_billPrintRepository.getBillPrintForSCSPODtlData(inputParameter));
+                BillPrintForSCSPODtlList result = _mapper.Map<BillPrintForSCSPODtlList>(_billPrintRepository.getBillPrintForSCSPODtlData(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -123,9 +123,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                System.Data.DataTable eval = _mapper.Map<System.Data.DataTable>(_billPrintRepository.getBillPrintForCALLARELGridtlData(inputParameter));
+                System.Data.DataTable result = _mapper.Map<System.Data.DataTable>(_billPrintRepository.getBillPrintForCALLARELGridtlData(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -143,9 +143,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                BillPrintForCALLARELQuery eval = _mapper.Map<BillPrintForCALLARELQuery>(_billPrintRepository.BillPrintForCALLARELQuery(inputParameter));
+                BillPrintForCALLARELQuery result = _mapper.Map<BillPrintForCALLARELQuery>(_billPrintRepository.BillPrintForCALLARELQuery(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {

@@ -32,9 +32,9 @@ namespace EVDARIA.Group.Application.Services
                 // BeginCon has to run first, because the repository call uses the connection it
                 // opens for the division.
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                BillRegisterPrintingCBSDtlList eval = _mapper.Map<BillRegisterPrintingCBSDtlList>(_billRegisterPrintingRepository.getBillRegisterPrintingCBSDtlData(inputParameter));
+                BillRegisterPrintingCBSDtlList result = _mapper.Map<BillRegisterPrintingCBSDtlList>(_billRegisterPrintingRepository.getBillRegisterPrintingCBSDtlData(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {

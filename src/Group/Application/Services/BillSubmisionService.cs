@@ -33,9 +33,9 @@ namespace EVDARIA.Group.Application.Services
                 // The division code picks the connection, so it must be set before the repository
                 // is called.
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                BillSubmisionResponseVM_List eval = _mapper.Map<BillSubmisionResponseVM_List>(_billSubmisionRepository.getBillSubmisionRequestModel_GetBranch(inputParameter));
+                BillSubmisionResponseVM_List result = _mapper.Map<BillSubmisionResponseVM_List>(_billSubmisionRepository.getBillSubmisionRequestModel_GetBranch(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -51,9 +51,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                BillSubmisionResponseVM_GetCustDtldatalist eval = _mapper.Map<BillSubmisionResponseVM_GetCustDtldatalist>(_billSubmisionRepository.getBillSubmisionRequestModel_GetCustcode(inputParameter));
+                BillSubmisionResponseVM_GetCustDtldatalist result = _mapper.Map<BillSubmisionResponseVM_GetCustDtldatalist>(_billSubmisionRepository.getBillSubmisionRequestModel_GetCustcode(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -67,9 +67,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                BillSubmision_GetCustCodeContactDtl eval = _mapper.Map<BillSubmision_GetCustCodeContactDtl>(_billSubmisionRepository.getBillSubmisionRequestModel_GetCustcodeContactDtl(inputParameter));
+                BillSubmision_GetCustCodeContactDtl result = _mapper.Map<BillSubmision_GetCustCodeContactDtl>(_billSubmisionRepository.getBillSubmisionRequestModel_GetCustcodeContactDtl(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -83,9 +83,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                BillSubmisionResponseVM_GetBillDtldatalist eval = _mapper.Map<BillSubmisionResponseVM_GetBillDtldatalist>(_billSubmisionRepository.getBillSubmisionRequestModel_GetBilldtl(inputParameter));
+                BillSubmisionResponseVM_GetBillDtldatalist result = _mapper.Map<BillSubmisionResponseVM_GetBillDtldatalist>(_billSubmisionRepository.getBillSubmisionRequestModel_GetBilldtl(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -99,9 +99,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                BillSubmisionResponseVM_ANXRDTLdatalist eval = _mapper.Map<BillSubmisionResponseVM_ANXRDTLdatalist>(_billSubmisionRepository.getBillSubmisionRequestModel_GET_ANXRDTL(inputParameter));
+                BillSubmisionResponseVM_ANXRDTLdatalist result = _mapper.Map<BillSubmisionResponseVM_ANXRDTLdatalist>(_billSubmisionRepository.getBillSubmisionRequestModel_GET_ANXRDTL(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {
@@ -120,9 +120,9 @@ namespace EVDARIA.Group.Application.Services
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 // Mapping runs inside the transaction, so a mapping failure also undoes the save.
-                ErrorModelcs eval = _mapper.Map<ErrorModelcs>(_billSubmisionRepository.getBillSubmisionRequestModel_Save(inputParameter));
+                ErrorModelcs result = _mapper.Map<ErrorModelcs>(_billSubmisionRepository.getBillSubmisionRequestModel_Save(inputParameter));
                 _unitOfWork.Commit();
-                return eval;
+                return result;
             }
             catch (System.Exception)
             {

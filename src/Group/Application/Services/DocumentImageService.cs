@@ -44,11 +44,11 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
                 // The verify result maps to ErrorModelcs, so a status the repository reports comes
                 // back as a value, not as an exception.
-                var DocumentImageResVrityunvrity = _mapper.Map<ErrorModelcs>(_documentImageRepository.DocumentImageVerify(inputParameter));
+                var result = _mapper.Map<ErrorModelcs>(_documentImageRepository.DocumentImageVerify(inputParameter));
                 // Commit persists the verify result only after both the repository call and the
                 // mapping succeed.
                 _unitOfWork.Commit();
-                return DocumentImageResVrityunvrity;
+                return result;
             }
             catch (Exception)
             {
