@@ -123,9 +123,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                BranchCommonList yearList = _mapper.Map<BranchCommonList>(_authenticateRepository.BranchCommonList(inputParameter));
+                BranchCommonList branchCommonList = _mapper.Map<BranchCommonList>(_authenticateRepository.BranchCommonList(inputParameter));
                 _unitOfWork.Commit();
-                return yearList;
+                return branchCommonList;
             }
             catch (System.Exception)
             {

@@ -44,13 +44,11 @@ namespace EVDARIA.Group.Application.Services
                 // The connection must be open before the repository is called, so this order
                 // cannot be swapped.
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                // The local name says payment, but it holds the mapped consignee load data
-                // returned to the caller.
-                var consignmentForPayment = _mapper.Map<ConsineeMasterResLoadDataList>(_consineeMasterRepository.getConsineeMasterResLoadData(inputParameter));
+                var result = _mapper.Map<ConsineeMasterResLoadDataList>(_consineeMasterRepository.getConsineeMasterResLoadData(inputParameter));
                 // Commit only runs when both the repository call and the mapping succeed. A
                 // mapping failure also lands in the catch and rolls back.
                 _unitOfWork.Commit();
-                return consignmentForPayment;
+                return result;
             }
             catch (Exception)
             {
@@ -70,9 +68,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var consignmentForPayment = _mapper.Map<DataTable>(_consineeMasterRepository.getConsineeMasterCneeCode(inputParameter));
+                var result = _mapper.Map<DataTable>(_consineeMasterRepository.getConsineeMasterCneeCode(inputParameter));
                 _unitOfWork.Commit();
-                return consignmentForPayment;
+                return result;
             }
             catch (Exception)
             {
@@ -91,9 +89,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var consignmentForPayment = _mapper.Map<ConsineeMasterResCneeDtlList>(_consineeMasterRepository.getConsineeMasterCneeDtl(inputParameter));
+                var result = _mapper.Map<ConsineeMasterResCneeDtlList>(_consineeMasterRepository.getConsineeMasterCneeDtl(inputParameter));
                 _unitOfWork.Commit();
-                return consignmentForPayment;
+                return result;
             }
             catch (Exception)
             {
@@ -112,9 +110,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var consignmentForPayment = _mapper.Map<DataTable>(_consineeMasterRepository.getConsineeMasterLatLongData(inputParameter));
+                var result = _mapper.Map<DataTable>(_consineeMasterRepository.getConsineeMasterLatLongData(inputParameter));
                 _unitOfWork.Commit();
-                return consignmentForPayment;
+                return result;
             }
             catch (Exception)
             {
@@ -136,9 +134,9 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
                 // The outcome is mapped to ErrorModelcs, so a problem the repository reports as a
                 // value comes back in the returned model, not as an exception.
-                var consignmentForPayment = _mapper.Map<ErrorModelcs>(_consineeMasterRepository.ConsineeMasterSubmitData(inputParameter));
+                var result = _mapper.Map<ErrorModelcs>(_consineeMasterRepository.ConsineeMasterSubmitData(inputParameter));
                 _unitOfWork.Commit();
-                return consignmentForPayment;
+                return result;
             }
             catch (Exception)
             {
@@ -156,9 +154,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var consignmentForPayment = _mapper.Map<DataTable>(_consineeMasterRepository.getConsineeMasterRbTypeData(inputParameter));
+                var result = _mapper.Map<DataTable>(_consineeMasterRepository.getConsineeMasterRbTypeData(inputParameter));
                 _unitOfWork.Commit();
-                return consignmentForPayment;
+                return result;
             }
             catch (Exception)
             {
@@ -176,9 +174,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var consignmentForPayment = _mapper.Map<DataTable>(_consineeMasterRepository.getConsineeMasterStateData(inputParameter));
+                var result = _mapper.Map<DataTable>(_consineeMasterRepository.getConsineeMasterStateData(inputParameter));
                 _unitOfWork.Commit();
-                return consignmentForPayment;
+                return result;
             }
             catch (Exception)
             {
@@ -196,9 +194,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var consignmentForPayment = _mapper.Map<DataTable>(_consineeMasterRepository.getConsineeMasterPinCodeData(inputParameter));
+                var result = _mapper.Map<DataTable>(_consineeMasterRepository.getConsineeMasterPinCodeData(inputParameter));
                 _unitOfWork.Commit();
-                return consignmentForPayment;
+                return result;
             }
             catch (Exception)
             {
@@ -218,9 +216,9 @@ namespace EVDARIA.Group.Application.Services
             {
                 // Same cycle as the other lookups. The result maps to a DataTable for the caller.
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var consignmentForPayment = _mapper.Map<DataTable>(_consineeMasterRepository.getConsineeMasterCityData(inputParameter));
+                var result = _mapper.Map<DataTable>(_consineeMasterRepository.getConsineeMasterCityData(inputParameter));
                 _unitOfWork.Commit();
-                return consignmentForPayment;
+                return result;
             }
             catch (Exception)
             {

@@ -70,10 +70,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                // The local name says payment, but it holds mapped image data.
-                var consignmentForPayment = _mapper.Map<DocumentImageResponeImgDataList>(_documentImageRepository.getDocumentImageResponeImgData(inputParameter));
+                var result = _mapper.Map<DocumentImageResponeImgDataList>(_documentImageRepository.getDocumentImageResponeImgData(inputParameter));
                 _unitOfWork.Commit();
-                return consignmentForPayment;
+                return result;
             }
             catch (Exception)
             {
@@ -93,9 +92,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var consignmentForPayment = _mapper.Map<DocumentImageResponePanServiceList>(_documentImageRepository.getDocumentImagePanServiceData(inputParameter));
+                var result = _mapper.Map<DocumentImageResponePanServiceList>(_documentImageRepository.getDocumentImagePanServiceData(inputParameter));
                 _unitOfWork.Commit();
-                return consignmentForPayment;
+                return result;
             }
             catch (Exception)
             {
@@ -113,9 +112,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var consignmentForPayment = _mapper.Map<DocumentImageResponeDivCodeList>(_documentImageRepository.getDocumentImageDivCodeData(inputParameter));
+                var result = _mapper.Map<DocumentImageResponeDivCodeList>(_documentImageRepository.getDocumentImageDivCodeData(inputParameter));
                 _unitOfWork.Commit();
-                return consignmentForPayment;
+                return result;
             }
             catch (Exception)
             {
@@ -133,9 +132,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var consignmentForPayment = _mapper.Map<DocumentImageResponeCBSnoList>(_documentImageRepository.getDocumentImageCBSNoData(inputParameter));
+                var result = _mapper.Map<DocumentImageResponeCBSnoList>(_documentImageRepository.getDocumentImageCBSNoData(inputParameter));
                 _unitOfWork.Commit();
-                return consignmentForPayment;
+                return result;
             }
             catch (Exception)
             {
@@ -153,9 +152,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var consignmentForPayment = _mapper.Map<DocumentImageResponeCBSDtlList>(_documentImageRepository.getDocumentImageCBSDtlData(inputParameter));
+                var result = _mapper.Map<DocumentImageResponeCBSDtlList>(_documentImageRepository.getDocumentImageCBSDtlData(inputParameter));
                 _unitOfWork.Commit();
-                return consignmentForPayment;
+                return result;
             }
             catch (Exception)
             {
@@ -173,9 +172,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var consignmentForPayment = _mapper.Map<DocumentImageResponeDocList>(_documentImageRepository.DocumentImageDoc(inputParameter));
+                var result = _mapper.Map<DocumentImageResponeDocList>(_documentImageRepository.DocumentImageDoc(inputParameter));
                 _unitOfWork.Commit();
-                return consignmentForPayment;
+                return result;
             }
             catch (Exception)
             {
@@ -193,9 +192,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var consignmentForPayment = _mapper.Map<DocumentImageResponeDocTypeList>(_documentImageRepository.DocumentImageDocType(inputParameter));
+                var result = _mapper.Map<DocumentImageResponeDocTypeList>(_documentImageRepository.DocumentImageDocType(inputParameter));
                 _unitOfWork.Commit();
-                return consignmentForPayment;
+                return result;
             }
             catch (Exception)
             {
@@ -215,9 +214,9 @@ namespace EVDARIA.Group.Application.Services
                 // DocumentImageDocP returns ErrorModelcs, like DocumentImageVerify, and its result
                 // is committed here.
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var consignmentForPayment = _mapper.Map<ErrorModelcs>(_documentImageRepository.DocumentImageDocP(inputParameter));
+                var result = _mapper.Map<ErrorModelcs>(_documentImageRepository.DocumentImageDocP(inputParameter));
                 _unitOfWork.Commit();
-                return consignmentForPayment;
+                return result;
             }
             catch (Exception)
             {

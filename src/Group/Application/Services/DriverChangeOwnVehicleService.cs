@@ -150,13 +150,12 @@ namespace EVDARIA.Group.Application.Services
                 {
                     _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 }
-                // The save outcome maps to ErrorModelcs. The local name reuses the FltNo name, but
-                // it holds the save result.
-                var driverChangefltNoVM = _mapper.Map<ErrorModelcs>(_driverChangeOwnVehicleRepository.DriverChangeOwnVehicleSaveData(inputParameter));
+                // The save outcome maps to ErrorModelcs.
+                var result = _mapper.Map<ErrorModelcs>(_driverChangeOwnVehicleRepository.DriverChangeOwnVehicleSaveData(inputParameter));
                 // Commit makes the driver change persist. Any exception before it goes to Rollback
                 // instead.
                 _unitOfWork.Commit();
-                return driverChangefltNoVM;
+                return result;
             }
             catch (Exception)
             {
