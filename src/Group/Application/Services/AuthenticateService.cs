@@ -40,11 +40,10 @@ namespace EVDARIA.Group.Application.Services
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 UserSessionModel userSession = null;
-                AuthenticatedUserList userVM = null;
                 
                 // Sign-in runs first because the session is loaded only when this result has no
                 // Error.
-                userVM = _mapper.Map<AuthenticatedUserList>(_authenticateRepository.Authenticate(inputParameter));
+                AuthenticatedUserList userVM = _mapper.Map<AuthenticatedUserList>(_authenticateRepository.Authenticate(inputParameter));
                 
                 // A non-null Error skips the session query, but the unit of work is still
                 // committed.

@@ -95,19 +95,13 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon((getclnToStnRequestModel.DIVCODE));
-                // The four results start as null, but each is always assigned by the mapping below
-                // before the tuple is returned.
-                GetclnToStnList dataViewModel1 = null;
-                TCSLHCList dataViewModel2 = null;
-                CLNList dataViewModel3 = null;
-                CLNDateList dataViewModel4 = null;
                 // The repository returns four result sets at once. The tuple order must match the
                 // repository's, because each part is mapped to a different list type.
                 var (dataView1, dataView2, dataView3, dataView4) = _challanRepository.GetclnToStn(getclnToStnRequestModel);
-                dataViewModel1 = _mapper.Map<GetclnToStnList>(dataView1);
-                dataViewModel2 = _mapper.Map<TCSLHCList>(dataView2);
-                dataViewModel3 = _mapper.Map<CLNList>(dataView3);
-                dataViewModel4 = _mapper.Map<CLNDateList>(dataView4);
+                GetclnToStnList dataViewModel1 = _mapper.Map<GetclnToStnList>(dataView1);
+                TCSLHCList dataViewModel2 = _mapper.Map<TCSLHCList>(dataView2);
+                CLNList dataViewModel3 = _mapper.Map<CLNList>(dataView3);
+                CLNDateList dataViewModel4 = _mapper.Map<CLNDateList>(dataView4);
                 // A single commit covers all four reads, and it happens only after every mapping
                 // has worked.
                 _unitOfWork.Commit();
