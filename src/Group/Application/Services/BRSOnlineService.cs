@@ -72,7 +72,7 @@ namespace EVDARIA.Group.Application.Services
             {
                 // BeginCon must come before the repository call, because the query runs against
                 // the division's connection and would have none to use without it.
-                _unitOfWork.BeginCon((inputParameter.DivisionCode));
+                _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 var dataView = _bRSOnlineRepository.getACYear(inputParameter);
                 // Mapping happens before Commit, so a mapping failure still reaches the catch
                 // block and rolls back.
@@ -98,7 +98,7 @@ namespace EVDARIA.Group.Application.Services
             {
                 // This request model carries the division code as a non-string, so it is converted
                 // with ToString before being passed to BeginCon.
-                _unitOfWork.BeginCon((inputParameter.divCode.ToString()));
+                _unitOfWork.BeginCon(inputParameter.divCode.ToString());
                 var dataView = _bRSOnlineRepository.getACBranch(inputParameter);
                 var dataViewModel = _mapper.Map<BRSOnlineACBranchList>(dataView);
                 _unitOfWork.Commit();
@@ -118,7 +118,7 @@ namespace EVDARIA.Group.Application.Services
         {
             try
             {
-                _unitOfWork.BeginCon((inputParameter.DivisionCode));
+                _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 var dataView = _bRSOnlineRepository.getMonth(inputParameter);
                 var dataViewModel = _mapper.Map<BRSOnlineMonthVMList>(dataView);
                 _unitOfWork.Commit();
@@ -138,7 +138,7 @@ namespace EVDARIA.Group.Application.Services
         {
             try
             {
-                _unitOfWork.BeginCon((inputParameter.DivisionCode));
+                _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 var dataView = _bRSOnlineRepository.getBankAccCode(inputParameter);
                 var dataViewModel = _mapper.Map<BRSOnlineBankAccCodeList>(dataView);
                 _unitOfWork.Commit();
@@ -158,7 +158,7 @@ namespace EVDARIA.Group.Application.Services
         {
             try
             {
-                _unitOfWork.BeginCon((inputParameter.DivisionCode));
+                _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 var dataView = _bRSOnlineRepository.getBankAccNumber(inputParameter);
                 var dataViewModel = _mapper.Map<BRSOnlineBankAccNumberList>(dataView);
                 _unitOfWork.Commit();
@@ -178,7 +178,7 @@ namespace EVDARIA.Group.Application.Services
         {
             try
             {
-                _unitOfWork.BeginCon((inputParameter.DivisionCode));
+                _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 var dataView = _bRSOnlineRepository.getDate(inputParameter);
                 var dataViewModel = _mapper.Map<BRSOnlineDateList>(dataView);
                 _unitOfWork.Commit();
@@ -200,7 +200,7 @@ namespace EVDARIA.Group.Application.Services
             {
                 // The show-data request also holds the division as a non-string, so ToString is
                 // needed here too.
-                _unitOfWork.BeginCon((inputParameter.divCode.ToString()));
+                _unitOfWork.BeginCon(inputParameter.divCode.ToString());
                 var dataView = _bRSOnlineRepository.getShowData(inputParameter);
                 var dataViewModel = _mapper.Map<BRSOnlineShowDataList>(dataView);
                 _unitOfWork.Commit();
@@ -222,7 +222,7 @@ namespace EVDARIA.Group.Application.Services
             {
                 // This shares its request type with getShowData, so both open the connection from
                 // divCode in the same way.
-                _unitOfWork.BeginCon((inputParameter.divCode.ToString()));
+                _unitOfWork.BeginCon(inputParameter.divCode.ToString());
                 var dataView = _bRSOnlineRepository.getCBSShowData(inputParameter);
                 var dataViewModel = _mapper.Map<BRSOnlineCBSShowDataList>(dataView);
                 _unitOfWork.Commit();
@@ -244,7 +244,7 @@ namespace EVDARIA.Group.Application.Services
             {
                 // Matching changes stored data, so the commit below is what keeps it; a failure
                 // anywhere before the commit rolls it back.
-                _unitOfWork.BeginCon((inputParameter.DivisionCode));
+                _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 var dataView = _bRSOnlineRepository.MatchEntryData(inputParameter);
                 // The repository's status is mapped to ErrorModelcs and returned as data, so a
                 // status it reports is never thrown; callers must check the returned model.
@@ -266,7 +266,7 @@ namespace EVDARIA.Group.Application.Services
         {
             try
             {
-                _unitOfWork.BeginCon((inputParameter.DivisionCode));
+                _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 var dataView = _bRSOnlineRepository.getBranchId(inputParameter);
                 var dataViewModel = _mapper.Map<BRSOnlineBatchIdList>(dataView);
                 _unitOfWork.Commit();
@@ -290,7 +290,7 @@ namespace EVDARIA.Group.Application.Services
             {
                 // Division here is a plain string parameter, not a request model, and it picks the
                 // connection for the whole batch.
-                _unitOfWork.BeginCon((Division));
+                _unitOfWork.BeginCon(Division);
                 var dataView = _bRSOnlineRepository.SelectEntryData(Division, accntr, AUD_USER, REFNO, CHQ_ADV_NO, PARTY_COST_CODE, CHQ_ADV_DATE, VALUE_DATE, CR_AMT, DR_AMT, hdnUniqueId, IDCBS, IDBANK, BATCHID1, SRNOBank, SRNOCBS, AUD_DATE);
                 var dataViewModel = _mapper.Map<BRSOnlineSelectEntryGridShowList>(dataView);
                 // The whole batch is committed once, after mapping, so it is either fully kept or
@@ -313,7 +313,7 @@ namespace EVDARIA.Group.Application.Services
         {
             try
             {
-                _unitOfWork.BeginCon((Division));
+                _unitOfWork.BeginCon(Division);
                 // frmdate and the other date values are passed on as strings, so their format is
                 // left to the repository and the stored query.
                 var dataView = _bRSOnlineRepository.UnmatchUpdate(Division, AcCntr, frmdate, audUser, BankAccNo, BankAccCd, REFNO, DESCRIPTION, CHQ, DATE, VALUE_DATE, CR_amt, DR_amt, SR_NO_BANK, SR_NO_CBS, BatchId);
@@ -336,7 +336,7 @@ namespace EVDARIA.Group.Application.Services
         {
             try
             {
-                _unitOfWork.BeginCon((inputParameter.DivisionCode));
+                _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 var dataView = _bRSOnlineRepository.getCBSMatched(inputParameter);
                 var dataViewModel = _mapper.Map<BRSOnlineCBSMatchedDataList>(dataView);
                 _unitOfWork.Commit();
@@ -356,7 +356,7 @@ namespace EVDARIA.Group.Application.Services
         {
             try
             {
-                _unitOfWork.BeginCon((inputParameter.DivisionCode));
+                _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 var dataView = _bRSOnlineRepository.getCBSUnMatched(inputParameter);
                 var dataViewModel = _mapper.Map<BRSOnlineCBSUnMatchedDataList>(dataView);
                 _unitOfWork.Commit();
@@ -376,7 +376,7 @@ namespace EVDARIA.Group.Application.Services
         {
             try
             {
-                _unitOfWork.BeginCon((inputParameter.DivisionCode));
+                _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 var dataView = _bRSOnlineRepository.getBankMatched(inputParameter);
                 var dataViewModel = _mapper.Map<BRSOnlineBankMatchedDataList>(dataView);
                 _unitOfWork.Commit();
@@ -396,7 +396,7 @@ namespace EVDARIA.Group.Application.Services
         {
             try
             {
-                _unitOfWork.BeginCon((inputParameter.DivisionCode));
+                _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 var dataView = _bRSOnlineRepository.getBankUnMatched(inputParameter);
                 var dataViewModel = _mapper.Map<BRSOnlineBankUnMatchedDataList>(dataView);
                 _unitOfWork.Commit();
@@ -418,7 +418,7 @@ namespace EVDARIA.Group.Application.Services
             {
                 // Freezing writes data, so it follows the same begin, run, map, commit order, and
                 // any exception rolls back before being rethrown.
-                _unitOfWork.BeginCon((inputParameter.DivisionCode));
+                _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 var dataView = _bRSOnlineRepository.FreezeBRS(inputParameter);
                 var dataViewModel = _mapper.Map<ErrorModelcs>(dataView);
                 _unitOfWork.Commit();

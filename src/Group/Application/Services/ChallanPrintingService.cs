@@ -58,7 +58,7 @@ namespace EVDARIA.Group.Application.Services
             {
                 // The division code on this request model is spelled divisionCode, unlike most
                 // other request types, and it picks the connection.
-                _unitOfWork.BeginCon((inputParameter.divisionCode));
+                _unitOfWork.BeginCon(inputParameter.divisionCode);
                 var dataView = _challanPrintingRepository.getChallanPrintingShowData(inputParameter);
                 // Returned as a DataTable, so the printed columns follow the stored query
                 // directly.

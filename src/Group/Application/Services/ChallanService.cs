@@ -60,7 +60,7 @@ namespace EVDARIA.Group.Application.Services
             {
                 // The vehicle check uses the same request type as GetclnToStn and reads the
                 // division from DIVCODE.
-                _unitOfWork.BeginCon((getclnToStnRequestModel.DIVCODE));
+                _unitOfWork.BeginCon(getclnToStnRequestModel.DIVCODE);
                 var dataView = _challanRepository.VehNoChk(getclnToStnRequestModel);
                 var dataViewModel = _mapper.Map<ErrorModelcs>(dataView);
                 _unitOfWork.Commit();
@@ -77,7 +77,7 @@ namespace EVDARIA.Group.Application.Services
         {
             try
             {
-                _unitOfWork.BeginCon((getCNSCLNDtlRequestModel.DivisionCode));
+                _unitOfWork.BeginCon(getCNSCLNDtlRequestModel.DivisionCode);
                 var dataView = _challanRepository.GetCNSCLNDtl(getCNSCLNDtlRequestModel);
                 var dataViewModel = _mapper.Map<GetCNSCLNDtlList>(dataView);
                 _unitOfWork.Commit();
@@ -94,7 +94,7 @@ namespace EVDARIA.Group.Application.Services
         {
             try
             {
-                _unitOfWork.BeginCon((getclnToStnRequestModel.DIVCODE));
+                _unitOfWork.BeginCon(getclnToStnRequestModel.DIVCODE);
                 // The repository returns four result sets at once. The tuple order must match the
                 // repository's, because each part is mapped to a different list type.
                 var (dataView1, dataView2, dataView3, dataView4) = _challanRepository.GetclnToStn(getclnToStnRequestModel);
@@ -118,7 +118,7 @@ namespace EVDARIA.Group.Application.Services
         {
             try
             {
-                _unitOfWork.BeginCon((checkSaveDataList.DivisionCode));
+                _unitOfWork.BeginCon(checkSaveDataList.DivisionCode);
                 // The check and SaveData take the same request type. Each call opens and commits
                 // its own connection, so nothing here connects the check to a later save.
                 var dataView = _challanRepository.CheckSaveData(checkSaveDataList);
@@ -137,7 +137,7 @@ namespace EVDARIA.Group.Application.Services
         {
             try
             {
-                _unitOfWork.BeginCon((checkSaveDataList.DivisionCode));
+                _unitOfWork.BeginCon(checkSaveDataList.DivisionCode);
                 // The save result comes back as ErrorModelcs, so callers must read it to tell
                 // success from a reported failure.
                 var dataView = _challanRepository.SaveData(checkSaveDataList);
@@ -158,7 +158,7 @@ namespace EVDARIA.Group.Application.Services
             {
                 // SaveEWBCNS reads the division from DivisionCode, while the vehicle in/out and
                 // hand methods below use DivCode.
-                _unitOfWork.BeginCon((saveEWBCNSRequestModel.DivisionCode));
+                _unitOfWork.BeginCon(saveEWBCNSRequestModel.DivisionCode);
                 var dataView = _challanRepository.SaveEWBCNS(saveEWBCNSRequestModel);
                 var dataViewModel = _mapper.Map<ErrorModelcs>(dataView);
                 _unitOfWork.Commit();
@@ -175,7 +175,7 @@ namespace EVDARIA.Group.Application.Services
         {
             try
             {
-                _unitOfWork.BeginCon((RequestModel.DivCode));
+                _unitOfWork.BeginCon(RequestModel.DivCode);
                 var dataView = _challanRepository.VEHInOutGetData(RequestModel);
                 var dataViewModel = _mapper.Map<InOUTDataList>(dataView);
                 _unitOfWork.Commit();
@@ -194,7 +194,7 @@ namespace EVDARIA.Group.Application.Services
             {
                 // The vehicle in/out save commits after mapping. A failure is rolled back in the
                 // catch and rethrown.
-                _unitOfWork.BeginCon((RequestModel.DivCode));
+                _unitOfWork.BeginCon(RequestModel.DivCode);
                 var dataView = _challanRepository.VEHINOUTSaveData(RequestModel);
                 var dataViewModel = _mapper.Map<ErrorModelcs>(dataView);
                 _unitOfWork.Commit();
@@ -211,7 +211,7 @@ namespace EVDARIA.Group.Application.Services
         {
             try
             {
-                _unitOfWork.BeginCon((RequestModel.DivCode));
+                _unitOfWork.BeginCon(RequestModel.DivCode);
                 var dataView = _challanRepository.GetHandFlag(RequestModel);
                 var dataViewModel = _mapper.Map<GETHANDEXPList>(dataView);
                 _unitOfWork.Commit();
