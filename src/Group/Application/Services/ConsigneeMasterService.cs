@@ -20,7 +20,7 @@ namespace EVDARIA.Group.Application.Services
         private readonly IUnitOfWork _unitOfWork;
         private IMapper _mapper;
 
-        private readonly IConsigneeMasterRepository _consineeMasterRepository;
+        private readonly IConsigneeMasterRepository _consigneeMasterRepository;
 
         public ConsigneeMasterService(IUnitOfWork unitOfWork, IMapper mapper)
         {
@@ -28,7 +28,7 @@ namespace EVDARIA.Group.Application.Services
             _mapper = mapper;
             // The repository comes from the unit of work, so it shares the connection and
             // transaction that each method opens and closes.
-            _consineeMasterRepository = _unitOfWork.GetRepository<IConsigneeMasterRepository>();
+            _consigneeMasterRepository = _unitOfWork.GetRepository<IConsigneeMasterRepository>();
 
         }
 
@@ -44,7 +44,7 @@ namespace EVDARIA.Group.Application.Services
                 // The connection must be open before the repository is called, so this order
                 // cannot be swapped.
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var result = _mapper.Map<ConsineeMasterResLoadDataList>(_consineeMasterRepository.getConsineeMasterResLoadData(inputParameter));
+                var result = _mapper.Map<ConsineeMasterResLoadDataList>(_consigneeMasterRepository.getConsineeMasterResLoadData(inputParameter));
                 // Commit only runs when both the repository call and the mapping succeed. A
                 // mapping failure also lands in the catch and rolls back.
                 _unitOfWork.Commit();
@@ -68,7 +68,7 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var result = _mapper.Map<DataTable>(_consineeMasterRepository.getConsineeMasterCneeCode(inputParameter));
+                var result = _mapper.Map<DataTable>(_consigneeMasterRepository.getConsineeMasterCneeCode(inputParameter));
                 _unitOfWork.Commit();
                 return result;
             }
@@ -89,7 +89,7 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var result = _mapper.Map<ConsineeMasterResCneeDtlList>(_consineeMasterRepository.getConsineeMasterCneeDtl(inputParameter));
+                var result = _mapper.Map<ConsineeMasterResCneeDtlList>(_consigneeMasterRepository.getConsineeMasterCneeDtl(inputParameter));
                 _unitOfWork.Commit();
                 return result;
             }
@@ -110,7 +110,7 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var result = _mapper.Map<DataTable>(_consineeMasterRepository.getConsineeMasterLatLongData(inputParameter));
+                var result = _mapper.Map<DataTable>(_consigneeMasterRepository.getConsineeMasterLatLongData(inputParameter));
                 _unitOfWork.Commit();
                 return result;
             }
@@ -134,7 +134,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
                 // The outcome is mapped to ErrorModelcs, so a problem the repository reports as a
                 // value comes back in the returned model, not as an exception.
-                var result = _mapper.Map<ErrorModelcs>(_consineeMasterRepository.ConsineeMasterSubmitData(inputParameter));
+                var result = _mapper.Map<ErrorModelcs>(_consigneeMasterRepository.ConsineeMasterSubmitData(inputParameter));
                 _unitOfWork.Commit();
                 return result;
             }
@@ -154,7 +154,7 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var result = _mapper.Map<DataTable>(_consineeMasterRepository.getConsineeMasterRbTypeData(inputParameter));
+                var result = _mapper.Map<DataTable>(_consigneeMasterRepository.getConsineeMasterRbTypeData(inputParameter));
                 _unitOfWork.Commit();
                 return result;
             }
@@ -174,7 +174,7 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var result = _mapper.Map<DataTable>(_consineeMasterRepository.getConsineeMasterStateData(inputParameter));
+                var result = _mapper.Map<DataTable>(_consigneeMasterRepository.getConsineeMasterStateData(inputParameter));
                 _unitOfWork.Commit();
                 return result;
             }
@@ -194,7 +194,7 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var result = _mapper.Map<DataTable>(_consineeMasterRepository.getConsineeMasterPinCodeData(inputParameter));
+                var result = _mapper.Map<DataTable>(_consigneeMasterRepository.getConsineeMasterPinCodeData(inputParameter));
                 _unitOfWork.Commit();
                 return result;
             }
@@ -216,7 +216,7 @@ namespace EVDARIA.Group.Application.Services
             {
                 // Same cycle as the other lookups. The result maps to a DataTable for the caller.
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var result = _mapper.Map<DataTable>(_consineeMasterRepository.getConsineeMasterCityData(inputParameter));
+                var result = _mapper.Map<DataTable>(_consigneeMasterRepository.getConsineeMasterCityData(inputParameter));
                 _unitOfWork.Commit();
                 return result;
             }

@@ -18,7 +18,7 @@ namespace EVDARIA.Group.Application.Services
     {
         private readonly IUnitOfWork _unitOfWork;
         private IMapper _mapper;
-        private readonly ITCISummaryRepository _evdaRiaSummaryRepository;
+        private readonly ITCISummaryRepository _evdariaSummaryRepository;
 
         /// <summary>
         /// The repository is obtained from the unit of work rather than injected separately, so its
@@ -28,7 +28,7 @@ namespace EVDARIA.Group.Application.Services
         {
             _unitOfWork = unitOfWork;
             _mapper = mapper;
-            _evdaRiaSummaryRepository = _unitOfWork.GetRepository<ITCISummaryRepository>();
+            _evdariaSummaryRepository = _unitOfWork.GetRepository<ITCISummaryRepository>();
         }
 
         public EVDARIASummaryFleetBranchVM.FleetBranchList GetFleetBranch(EVDARIASummaryRequesFleetBranchtVM inputParameter)
@@ -40,7 +40,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
                 // Mapping happens before Commit. If AutoMapper throws here (for example, on a
                 // missing map), the catch rolls back and nothing is committed.
-                EVDARIASummaryFleetBranchVM.FleetBranchList FleetbranchList = _mapper.Map<EVDARIASummaryFleetBranchVM.FleetBranchList>(_evdaRiaSummaryRepository.GetFleetBranch(inputParameter));
+                EVDARIASummaryFleetBranchVM.FleetBranchList FleetbranchList = _mapper.Map<EVDARIASummaryFleetBranchVM.FleetBranchList>(_evdariaSummaryRepository.GetFleetBranch(inputParameter));
                 // Commit comes only after both the repository call and the mapping succeed, so the
                 // caller never receives a result from a commit that failed.
                 _unitOfWork.Commit();
@@ -61,7 +61,7 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                EVDARIASummaryFleetNoVM.FleetDetailrList objFleetNoList = _mapper.Map<EVDARIASummaryFleetNoVM.FleetDetailrList>(_evdaRiaSummaryRepository.EVDARIASummaryGetFleetNo(inputParameter));
+                EVDARIASummaryFleetNoVM.FleetDetailrList objFleetNoList = _mapper.Map<EVDARIASummaryFleetNoVM.FleetDetailrList>(_evdariaSummaryRepository.EVDARIASummaryGetFleetNo(inputParameter));
                 _unitOfWork.Commit();
                 return objFleetNoList;
 
@@ -82,7 +82,7 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                ErrorModelcs objChkVehIsp = _mapper.Map<ErrorModelcs>(_evdaRiaSummaryRepository.EVDARIASummaryChkVehInsp(inputParameter));
+                ErrorModelcs objChkVehIsp = _mapper.Map<ErrorModelcs>(_evdariaSummaryRepository.EVDARIASummaryChkVehInsp(inputParameter));
                 _unitOfWork.Commit();
                 return objChkVehIsp;
 
@@ -103,7 +103,7 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                ErrorModelcs objFasttagAmt = _mapper.Map<ErrorModelcs>(_evdaRiaSummaryRepository.EVDARIASummaryChkFasttagAmt(inputParameter));
+                ErrorModelcs objFasttagAmt = _mapper.Map<ErrorModelcs>(_evdariaSummaryRepository.EVDARIASummaryChkFasttagAmt(inputParameter));
                 _unitOfWork.Commit();
                 return objFasttagAmt;
 
@@ -124,7 +124,7 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                ErrorModelcs objDriverCharged = _mapper.Map<ErrorModelcs>(_evdaRiaSummaryRepository.EVDARIASummaryChkDriverCharged(inputParameter));
+                ErrorModelcs objDriverCharged = _mapper.Map<ErrorModelcs>(_evdariaSummaryRepository.EVDARIASummaryChkDriverCharged(inputParameter));
                 _unitOfWork.Commit();
                 return objDriverCharged;
 
@@ -141,7 +141,7 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                EVDARIASummaryGVSummaryDataVM.EVDARIASummaryGridSummaryList GridSummary = _mapper.Map<EVDARIASummaryGVSummaryDataVM.EVDARIASummaryGridSummaryList>(_evdaRiaSummaryRepository.EVDARIASummaryGridSummaryList(inputParameter));
+                EVDARIASummaryGVSummaryDataVM.EVDARIASummaryGridSummaryList GridSummary = _mapper.Map<EVDARIASummaryGVSummaryDataVM.EVDARIASummaryGridSummaryList>(_evdariaSummaryRepository.EVDARIASummaryGridSummaryList(inputParameter));
                 _unitOfWork.Commit();
                 return GridSummary;
 
@@ -162,7 +162,7 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                EVDARIASummaryChkEnrouteSRSVM.EVDARIASummaryChkEnrouteSRS result = _mapper.Map<EVDARIASummaryChkEnrouteSRSVM.EVDARIASummaryChkEnrouteSRS>(_evdaRiaSummaryRepository.TCIchkEnrouteSRSGetChkPenalty(inputParameter));
+                EVDARIASummaryChkEnrouteSRSVM.EVDARIASummaryChkEnrouteSRS result = _mapper.Map<EVDARIASummaryChkEnrouteSRSVM.EVDARIASummaryChkEnrouteSRS>(_evdariaSummaryRepository.TCIchkEnrouteSRSGetChkPenalty(inputParameter));
                 _unitOfWork.Commit();
                 return result;
 
@@ -178,7 +178,7 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                EVDARIASummaryGetMNFGetTRPTYPVM.EVDARIASummaryGetMNFGetTRPTYPdata result = _mapper.Map<EVDARIASummaryGetMNFGetTRPTYPVM.EVDARIASummaryGetMNFGetTRPTYPdata>(_evdaRiaSummaryRepository.EVDARIASummaryGetMNFGetTRPTYPdata(inputParameter));
+                EVDARIASummaryGetMNFGetTRPTYPVM.EVDARIASummaryGetMNFGetTRPTYPdata result = _mapper.Map<EVDARIASummaryGetMNFGetTRPTYPVM.EVDARIASummaryGetMNFGetTRPTYPdata>(_evdariaSummaryRepository.EVDARIASummaryGetMNFGetTRPTYPdata(inputParameter));
                 _unitOfWork.Commit();
                 return result;
 
@@ -199,7 +199,7 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                ErrorModelcs result = _mapper.Map<ErrorModelcs>(_evdaRiaSummaryRepository.EVDARIASummarySaveData(inputParameter));
+                ErrorModelcs result = _mapper.Map<ErrorModelcs>(_evdariaSummaryRepository.EVDARIASummarySaveData(inputParameter));
                 _unitOfWork.Commit();
                 return result;
 
