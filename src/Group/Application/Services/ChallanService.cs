@@ -114,14 +114,14 @@ namespace EVDARIA.Group.Application.Services
             }
         }
 
-        public ErrorModelcs CheckSaveData(CheckSaveDataRequest checkSaveDataList)
+        public ErrorModelcs CheckSaveData(CheckSaveDataRequest checkSaveDataRequest)
         {
             try
             {
-                _unitOfWork.BeginCon(checkSaveDataList.DivisionCode);
+                _unitOfWork.BeginCon(checkSaveDataRequest.DivisionCode);
                 // The check and SaveData take the same request type. Each call opens and commits
                 // its own connection, so nothing here connects the check to a later save.
-                var dataView = _challanRepository.CheckSaveData(checkSaveDataList);
+                var dataView = _challanRepository.CheckSaveData(checkSaveDataRequest);
                 var dataViewModel = _mapper.Map<ErrorModelcs>(dataView);
                 _unitOfWork.Commit();
                 return dataViewModel;
@@ -133,14 +133,14 @@ namespace EVDARIA.Group.Application.Services
             }
         }
 
-        public ErrorModelcs SaveData(CheckSaveDataRequest checkSaveDataList)
+        public ErrorModelcs SaveData(CheckSaveDataRequest checkSaveDataRequest)
         {
             try
             {
-                _unitOfWork.BeginCon(checkSaveDataList.DivisionCode);
+                _unitOfWork.BeginCon(checkSaveDataRequest.DivisionCode);
                 // The save result comes back as ErrorModelcs, so callers must read it to tell
                 // success from a reported failure.
-                var dataView = _challanRepository.SaveData(checkSaveDataList);
+                var dataView = _challanRepository.SaveData(checkSaveDataRequest);
                 var dataViewModel = _mapper.Map<ErrorModelcs>(dataView);
                 _unitOfWork.Commit();
                 return dataViewModel;

@@ -33,14 +33,14 @@ namespace EVDARIA.Group.Core.DataAccess.Repository
             return (Execute<GetclnToStnList>(getclnToStnRequestModel, "GetclnToStn_1"), Execute<TCSLHCList>(getclnToStnRequestModel, "GetclnToStn_2"), Execute<CLNList>(getclnToStnRequestModel, "GetclnToStn_3"), Execute<CLNDateList>(getclnToStnRequestModel, "GetclnToStn_4"));
         }
 
-        public ErrorModelcs CheckSaveData(CheckSaveDataRequest checkSaveDataList)
+        public ErrorModelcs CheckSaveData(CheckSaveDataRequest checkSaveDataRequest)
         {
-            return Execute<ErrorModelcs>(checkSaveDataList);
+            return Execute<ErrorModelcs>(checkSaveDataRequest);
         }
 
-        public ErrorModelcs SaveData(CheckSaveDataRequest checkSaveDataList)
+        public ErrorModelcs SaveData(CheckSaveDataRequest checkSaveDataRequest)
         {
-            return Execute<ErrorModelcs>(checkSaveDataList);
+            return Execute<ErrorModelcs>(checkSaveDataRequest);
         }
 
         public ErrorModelcs SaveEWBCNS(SaveEWBCNSRequestModel saveEWBCNSRequestModel)

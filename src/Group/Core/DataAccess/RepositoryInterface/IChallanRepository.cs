@@ -15,8 +15,8 @@ namespace EVDARIA.Group.Core.DataAccess.RepositoryInterface
         ErrorModelcs VehNoChk(GetclnToStnRequestModel getclnToStnRequestModel);
         GetCNSCLNDtlList GetCNSCLNDtl(GetCNSCLNDtlRequestModel getCNSCLNDtlRequestModel);
         (GetclnToStnList, TCSLHCList, CLNList, CLNDateList) GetclnToStn(GetclnToStnRequestModel getclnToStnRequestModel);
-        ErrorModelcs CheckSaveData(CheckSaveDataRequest checkSaveDataList);
-        ErrorModelcs SaveData(CheckSaveDataRequest checkSaveDataList);
+        ErrorModelcs CheckSaveData(CheckSaveDataRequest checkSaveDataRequest);
+        ErrorModelcs SaveData(CheckSaveDataRequest checkSaveDataRequest);
         ErrorModelcs SaveEWBCNS(SaveEWBCNSRequestModel saveEWBCNSRequestModel);
         InOUTDataList VEHInOutGetData(VEHInOutGetDataRequestModel RequestModel);
         ErrorModelcs VEHINOUTSaveData(VEHINOUT_SaveDataRequestModel RequestModel);
