@@ -93,9 +93,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
 				_unitOfWork.Begin();
-                var entitites = _mapper.Map<EncryptDecryptVM>(_ExceptionRepository.GetDecryptData(QueryStr));
+                var entities = _mapper.Map<EncryptDecryptVM>(_ExceptionRepository.GetDecryptData(QueryStr));
 				_unitOfWork.Commit();
-                return entitites;
+                return entities;
 			}
             catch (Exception)
             {
@@ -109,9 +109,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
 				_unitOfWork.Begin();
-                var entitites = _mapper.Map<EncryptDecryptVM>(_ExceptionRepository.GetEncryptData(QueryStr));
+                var entities = _mapper.Map<EncryptDecryptVM>(_ExceptionRepository.GetEncryptData(QueryStr));
 				_unitOfWork.Commit();
-                return entitites;
+                return entities;
 			}
             catch (Exception)
             {

@@ -34,9 +34,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                var entitites = _mapper.Map<DataTable>(_fishBoneRepository.FishBoneCnsDtl(inputParameter));
+                var entities = _mapper.Map<DataTable>(_fishBoneRepository.FishBoneCnsDtl(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -54,9 +54,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                var entitites = _mapper.Map<ErrorModelcs>(_fishBoneRepository.FishBoneSave(inputParameter));
+                var entities = _mapper.Map<ErrorModelcs>(_fishBoneRepository.FishBoneSave(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {

@@ -40,9 +40,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginPostgreconn(inputParameter.DivisionCode, inputParameter.Flag);
-                var entitites = _mapper.Map<LCLFinalPaymentLoadDataList>(_iLCLFinalPaymentRepository.LCLFinalPaymentLoadDataList(inputParameter));
+                var entities = _mapper.Map<LCLFinalPaymentLoadDataList>(_iLCLFinalPaymentRepository.LCLFinalPaymentLoadDataList(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -60,9 +60,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginPostgreconn(inputParameter.DivisionCode.ToString(), inputParameter.Flag);
-                var entitites = _mapper.Map<ErrorModelcs>(_iLCLFinalPaymentRepository.LCLFinalPaymentTdsData(inputParameter));
+                var entities = _mapper.Map<ErrorModelcs>(_iLCLFinalPaymentRepository.LCLFinalPaymentTdsData(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -80,9 +80,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginPostgreconn(inputParameter.DivisionCode, inputParameter.Flag);
-                var entitites = _mapper.Map<ErrorModelcs>(_iLCLFinalPaymentRepository.LCLFinalPaymentSaveData(inputParameter));
+                var entities = _mapper.Map<ErrorModelcs>(_iLCLFinalPaymentRepository.LCLFinalPaymentSaveData(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -99,9 +99,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginPostgreconn(inputParameter.DivisionCode, inputParameter.Flag);
-                var entitites = _mapper.Map<DataTable>(_iLCLFinalPaymentRepository.LCLFinalPaymentShowDataList(inputParameter));
+                var entities = _mapper.Map<DataTable>(_iLCLFinalPaymentRepository.LCLFinalPaymentShowDataList(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -118,9 +118,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginPostgreconn(inputParameter.DivisionCode, inputParameter.Flag);
-                var entitites = _mapper.Map<LCLFinalPaymentCheckBoxList>(_iLCLFinalPaymentRepository.LCLFinalPaymentCheckBoxList(inputParameter));
+                var entities = _mapper.Map<LCLFinalPaymentCheckBoxList>(_iLCLFinalPaymentRepository.LCLFinalPaymentCheckBoxList(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -138,9 +138,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginPostgreconn(inputParameter.DivisionCode, inputParameter.Flag);
-                var entitites = _mapper.Map<LCLFinalPaymentBindDataList>(_iLCLFinalPaymentRepository.LCLFinalPaymentBindDataList(inputParameter));
+                var entities = _mapper.Map<LCLFinalPaymentBindDataList>(_iLCLFinalPaymentRepository.LCLFinalPaymentBindDataList(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -157,9 +157,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginPostgreconn(inputParameter.DivisionCode, inputParameter.Flag);
-                var entitites = _mapper.Map<LCLFinalPaymentAccountCodeList>(_iLCLFinalPaymentRepository.LCLFinalPaymentAccountCodeList(inputParameter));
+                var entities = _mapper.Map<LCLFinalPaymentAccountCodeList>(_iLCLFinalPaymentRepository.LCLFinalPaymentAccountCodeList(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -176,9 +176,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginPostgreconn(inputParameter.DivisionCode, inputParameter.Flag);
-                var entitites = _mapper.Map<LCLFinalPaymentgetSupplierInvoiceDetailList>(_iLCLFinalPaymentRepository.LCLFinalPaymentgetSupplierInvoiceDetailList(inputParameter));
+                var entities = _mapper.Map<LCLFinalPaymentgetSupplierInvoiceDetailList>(_iLCLFinalPaymentRepository.LCLFinalPaymentgetSupplierInvoiceDetailList(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -195,9 +195,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginPostgreconn(inputParameter.DivisionCode, inputParameter.Flag);
-                var entitites = _mapper.Map<DataTable>(_iLCLFinalPaymentRepository.LCLFinalPaymentPopUpDataList(inputParameter));
+                var entities = _mapper.Map<DataTable>(_iLCLFinalPaymentRepository.LCLFinalPaymentPopUpDataList(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -215,9 +215,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginPostgreconn(inputParameter.DivisionCode, inputParameter.Flag);
-                var entitites = _mapper.Map<DataTable>(_iLCLFinalPaymentRepository.LCLFinalPaymentTdsDataList(inputParameter));
+                var entities = _mapper.Map<DataTable>(_iLCLFinalPaymentRepository.LCLFinalPaymentTdsDataList(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {

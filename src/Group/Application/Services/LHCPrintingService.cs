@@ -36,9 +36,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var entitites = _mapper.Map<ErrorModelcs>(_lHCPrintingRepository.getLHCPrintingPrintCheck(inputParameter));
+                var entities = _mapper.Map<ErrorModelcs>(_lHCPrintingRepository.getLHCPrintingPrintCheck(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -55,9 +55,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.divisionCode);
-                var entitites = _mapper.Map<DataTable>(_lHCPrintingRepository.getLHCPrintingShowData(inputParameter));
+                var entities = _mapper.Map<DataTable>(_lHCPrintingRepository.getLHCPrintingShowData(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {

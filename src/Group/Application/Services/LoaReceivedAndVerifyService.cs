@@ -36,9 +36,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                var entitites = _mapper.Map<LoaReceivedAndVerifyLoaNoList>(_loaReceivedAndVerifyRepository.getLoaReceivedAndVerifyLoaNoDtails(inputParameter));
+                var entities = _mapper.Map<LoaReceivedAndVerifyLoaNoList>(_loaReceivedAndVerifyRepository.getLoaReceivedAndVerifyLoaNoDtails(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -56,9 +56,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                var entitites = _mapper.Map<ErrorModelcs>(_loaReceivedAndVerifyRepository.LoaReceivedAndVerifyBtnVerifiedData(inputParameter));
+                var entities = _mapper.Map<ErrorModelcs>(_loaReceivedAndVerifyRepository.LoaReceivedAndVerifyBtnVerifiedData(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -75,9 +75,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                var entitites = _mapper.Map<DataTable>(_loaReceivedAndVerifyRepository.LoaReceivedAndVerifyExcelData(inputParameter));
+                var entities = _mapper.Map<DataTable>(_loaReceivedAndVerifyRepository.LoaReceivedAndVerifyExcelData(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -94,9 +94,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                var entitites = _mapper.Map<DataTable>(_loaReceivedAndVerifyRepository.LoaReceivedAndVerifyCourierData(inputParameter));
+                var entities = _mapper.Map<DataTable>(_loaReceivedAndVerifyRepository.LoaReceivedAndVerifyCourierData(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -114,9 +114,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                var entitites = _mapper.Map<DataTable>(_loaReceivedAndVerifyRepository.LoaReceivedAndVerifySaveData(inputParameter));
+                var entities = _mapper.Map<DataTable>(_loaReceivedAndVerifyRepository.LoaReceivedAndVerifySaveData(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -133,9 +133,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                var entitites = _mapper.Map<LoaReceivedAndVerifyGetMailList>(_loaReceivedAndVerifyRepository.getLoaReceivedAndVerifyMailDtails(inputParameter));
+                var entities = _mapper.Map<LoaReceivedAndVerifyGetMailList>(_loaReceivedAndVerifyRepository.getLoaReceivedAndVerifyMailDtails(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {

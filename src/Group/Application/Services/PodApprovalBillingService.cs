@@ -36,9 +36,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                var entitites = _mapper.Map<PodApprovalBillingGetPODList>(_podApprovalBillingRepository.PodApprovalBillingGetPODList(inputParameter));
+                var entities = _mapper.Map<PodApprovalBillingGetPODList>(_podApprovalBillingRepository.PodApprovalBillingGetPODList(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -55,9 +55,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                var entitites = _mapper.Map<PodApprovalBillingPodRowBoundList>(_podApprovalBillingRepository.PodApprovalBillingPodRowBoundList(inputParameter));
+                var entities = _mapper.Map<PodApprovalBillingPodRowBoundList>(_podApprovalBillingRepository.PodApprovalBillingPodRowBoundList(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -75,9 +75,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                var entitites = _mapper.Map<ErrorModelcs>(_podApprovalBillingRepository.PodApprovalBillingPodApprove(inputParameter));
+                var entities = _mapper.Map<ErrorModelcs>(_podApprovalBillingRepository.PodApprovalBillingPodApprove(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -94,9 +94,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                var entitites = _mapper.Map<ErrorModelcs>(_podApprovalBillingRepository.PodApprovalBillingReject(inputParameter));
+                var entities = _mapper.Map<ErrorModelcs>(_podApprovalBillingRepository.PodApprovalBillingReject(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
@@ -114,9 +114,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                var entitites = _mapper.Map<PodApprovalBillingSendMailList>(_podApprovalBillingRepository.PodApprovalBillingSendMail(inputParameter));
+                var entities = _mapper.Map<PodApprovalBillingSendMailList>(_podApprovalBillingRepository.PodApprovalBillingSendMail(inputParameter));
                 _unitOfWork.Commit();
-                return entitites;
+                return entities;
             }
             catch (Exception)
             {
