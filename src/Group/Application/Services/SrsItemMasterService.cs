@@ -35,11 +35,11 @@ namespace EVDARIA.Group.Application.Services
                 // Begin takes no division code here, unlike the job approval and work order
                 // services, which open per-division connections with BeginCon.
                 _unitOfWork.Begin();
-                SrsItemMasterPageLoad _ret = _mapper.Map<SrsItemMasterPageLoad>(_srsItemMasterRepository.SrsItemMasterPageLoad());
+                SrsItemMasterPageLoad result = _mapper.Map<SrsItemMasterPageLoad>(_srsItemMasterRepository.SrsItemMasterPageLoad());
                 // Commit runs after mapping, so a mapping failure also skips the commit.
                 _unitOfWork.Commit();
 
-                return _ret;
+                return result;
             }
             catch (Exception)
             {
@@ -54,9 +54,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.Begin();
-                SrsItemMasterOnItemGrpCode _ret = _mapper.Map<SrsItemMasterOnItemGrpCode>(_srsItemMasterRepository.SrsItemMasterOnChangeItemGrpCode(inputparameter));
+                SrsItemMasterOnItemGrpCode result = _mapper.Map<SrsItemMasterOnItemGrpCode>(_srsItemMasterRepository.SrsItemMasterOnChangeItemGrpCode(inputparameter));
                 _unitOfWork.Commit();
-                return _ret;
+                return result;
             }
             catch (Exception)
             {
@@ -72,9 +72,9 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Begin();
                 // Save results are mapped to ErrorModelcs, so the outcome of the save comes back
                 // as that model rather than as the saved record.
-                ErrorModelcs _ret = _mapper.Map<ErrorModelcs>(_srsItemMasterRepository.SrsItemMasterOnSave(inputparameter));
+                ErrorModelcs result = _mapper.Map<ErrorModelcs>(_srsItemMasterRepository.SrsItemMasterOnSave(inputparameter));
                 _unitOfWork.Commit();
-                return _ret;
+                return result;
             }
             catch (Exception)
             {
@@ -87,9 +87,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.Begin();
-                SrsItemMasterUpdShowData _ret = _mapper.Map<SrsItemMasterUpdShowData>(_srsItemMasterRepository.SrsItemMasterOnChangeUpdShowData(inputparameter));
+                SrsItemMasterUpdShowData result = _mapper.Map<SrsItemMasterUpdShowData>(_srsItemMasterRepository.SrsItemMasterOnChangeUpdShowData(inputparameter));
                 _unitOfWork.Commit();
-                return _ret;
+                return result;
             }
             catch (Exception)
             {
@@ -102,9 +102,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.Begin();
-                SrsItemMasterUpdExportData _ret = _mapper.Map<SrsItemMasterUpdExportData>(_srsItemMasterRepository.SrsItemMasterOnChangeUpdExportData(inputparameter));
+                SrsItemMasterUpdExportData result = _mapper.Map<SrsItemMasterUpdExportData>(_srsItemMasterRepository.SrsItemMasterOnChangeUpdExportData(inputparameter));
                 _unitOfWork.Commit();
-                return _ret;
+                return result;
             }
             catch (Exception)
             {
@@ -118,9 +118,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.Begin();
-                SrsItemMasterGroupCodeShow _ret = _mapper.Map<SrsItemMasterGroupCodeShow>(_srsItemMasterRepository.SrsItemMasterGroupCodeShow(inputparameter));
+                SrsItemMasterGroupCodeShow result = _mapper.Map<SrsItemMasterGroupCodeShow>(_srsItemMasterRepository.SrsItemMasterGroupCodeShow(inputparameter));
                 _unitOfWork.Commit();
-                return _ret;
+                return result;
             }
             catch (Exception)
             {
