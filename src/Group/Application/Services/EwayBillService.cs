@@ -244,15 +244,14 @@ namespace EVDARIA.Group.Application.Services
             }
         }
         /// <summary>
-        /// Transit-day lookup. The parameter name is reused from GetUOM, but its type here is
-        /// TRDAYSModel.
+        /// Transit-day lookup; TRDAYSReq must carry the DivisionCode used to open the connection.
         /// </summary>
-        public TRDAYS_ GetTransitDays(TRDAYSModel UOMReq)
+        public TRDAYS_ GetTransitDays(TRDAYSModel TRDAYSReq)
         {
             try
             {
-                _unitOfWork.BeginCon(UOMReq.DivisionCode);
-                var output = _mapper.Map<TRDAYS_>(_iEWayBillRepository.GetTransitDays(UOMReq));
+                _unitOfWork.BeginCon(TRDAYSReq.DivisionCode);
+                var output = _mapper.Map<TRDAYS_>(_iEWayBillRepository.GetTransitDays(TRDAYSReq));
                 _unitOfWork.Commit();
                 return output;
             }

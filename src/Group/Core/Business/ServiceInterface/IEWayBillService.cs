@@ -39,7 +39,7 @@ namespace EVDARIA.Group.Core.Business.ServiceInterface
         GetCneeDistData GetCneeDist(getCneeDistRequestModel objCneeDistRequestModel);
         ItemDataList GetItemData(ItemDtlRequestModel itemDtlRequestModel);
         UOMList GetUOM(UOMReqModel UOMReq);
-        TRDAYS_ GetTransitDays(TRDAYSModel UOMReq);
+        TRDAYS_ GetTransitDays(TRDAYSModel TRDAYSReq);
         FetchRateList GetFetchRate(FetchRateReq FetchR);
         ErrorModelcs SaveCNS(string  sac_hsn_code, string goods_exemp, int CNOR, string bkg_brn,
                                     string ewbno, string ewbdate, string ewb_valid_dt, string dly_brn,

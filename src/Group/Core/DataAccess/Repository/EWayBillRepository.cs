@@ -80,9 +80,9 @@ namespace EVDARIA.Group.Core.DataAccess.Repository
             return Execute<UOMList>(UOMReq);
         }
 
-        public TRDAYS_ GetTransitDays(TRDAYSModel UOMReq)
+        public TRDAYS_ GetTransitDays(TRDAYSModel TRDAYSReq)
         {
-            return Execute<TRDAYS_>(UOMReq);
+            return Execute<TRDAYS_>(TRDAYSReq);
         }
 
         public FetchRateList GetFetchRate(FetchRateReq FetchR)

@@ -38,7 +38,7 @@ namespace EVDARIA.Group.Core.DataAccess.RepositoryInterface
         GetCneeDistData GetCneeDist(getCneeDistRequestModel objCneeDistRequestModel);
         ItemDataList GetItemData(ItemDtlRequestModel itemDtlRequestModel);
         UOMList GetUOM(UOMReqModel UOMReq);
-        TRDAYS_ GetTransitDays(TRDAYSModel UOMReq);
+        TRDAYS_ GetTransitDays(TRDAYSModel TRDAYSReq);
         FetchRateList GetFetchRate(FetchRateReq FetchR);
         ErrorModelcs SaveCNS(string sac_hsn_code, string goods_exemp, int CNOR, string bkg_brn, string ewbno, string ewbdate, string ewb_valid_dt, string dly_brn, string online_mr, int cnsbasis, string mrno, string mrdt, string segment, double frt_rate, double old_frt_rate, string DivisionCode);
         TownVMList GetTownName(TownRequestModel townRequestModel);
