@@ -34,7 +34,6 @@ namespace EVDARIA.Group.Application.Services
         public string ErrorLog(ExceptionLog exception)
         {
             string error = "";
-            ExceptionLog _exception = new ExceptionLog();
             try
             {
                 _unitOfWork.Begin();
