@@ -54,25 +54,25 @@ namespace EVDARIA.Group.Application.Services
         public string ErrorLog(Exception exception)
         {
             string error = "";
-            ExceptionLog _exception = new ExceptionLog();
+            ExceptionLog exceptionLog = new ExceptionLog();
             try
             {
-                _exception.CreatedDate = System.DateTime.Now;
-                _exception.ServerPath = "";
-                _exception.StackTrace = exception.StackTrace;
-                _exception.ErrorMessage = exception.Message;
-                _exception.ErrorSource = exception.Source;
+                exceptionLog.CreatedDate = System.DateTime.Now;
+                exceptionLog.ServerPath = "";
+                exceptionLog.StackTrace = exception.StackTrace;
+                exceptionLog.ErrorMessage = exception.Message;
+                exceptionLog.ErrorSource = exception.Source;
 
                 // InnerException is often null, so it is read only when present, leaving the field
                 // unset otherwise.
                 if (exception.InnerException != null)
                 {
-                    _exception.InnerException = exception.InnerException.Message;
+                    exceptionLog.InnerException = exception.InnerException.Message;
                 }
                 // The transaction opens only after the entry is built, so a failure while copying
                 // fields still reaches the rollback.
                 _unitOfWork.Begin();
-                error = _ExceptionRepository.ErrorLog(_exception);
+                error = _ExceptionRepository.ErrorLog(exceptionLog);
                 _unitOfWork.Commit();
             }
             catch (Exception)
