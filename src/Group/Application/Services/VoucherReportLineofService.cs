@@ -30,14 +30,14 @@ namespace EVDARIA.Group.Application.Services
             this._voucherReportLineofServiceRepository = _unitOfWork.GetRepository<IVoucherReportLineofServiceRepository>();
         }
 
-        public DataTable VoucherReportLineofServiceExcel(VoucherReportLineofServiceExcelRequestVM inputPrameter)
+        public DataTable VoucherReportLineofServiceExcel(VoucherReportLineofServiceExcelRequestVM inputParameter)
         {
             try
             {
                 // The division code is passed as it is here; the list method below converts its
                 // division code with ToString before BeginCon.
-                _unitOfWork.BeginCon(inputPrameter.DivisionCode);
-                var getValue = _mapper.Map<DataTable>(_voucherReportLineofServiceRepository.VoucherReportLineofServiceExcel(inputPrameter));
+                _unitOfWork.BeginCon(inputParameter.DivisionCode);
+                var getValue = _mapper.Map<DataTable>(_voucherReportLineofServiceRepository.VoucherReportLineofServiceExcel(inputParameter));
                 _unitOfWork.Commit();
                 return getValue;
             }
@@ -50,7 +50,7 @@ namespace EVDARIA.Group.Application.Services
             }
         }
 
-        public DataTable VoucherReportLineofServiceList(VoucherReportLineofServiceListRequestVM inputPrameter)
+        public DataTable VoucherReportLineofServiceList(VoucherReportLineofServiceListRequestVM inputParameter)
         {
             try
             {
@@ -58,8 +58,8 @@ namespace EVDARIA.Group.Application.Services
                 // DivisionCode is converted from some other type. A null DivisionCode would throw
                 // here, before the try's repository call, and the catch would roll back a
                 // connection that may never have begun.
-                _unitOfWork.BeginCon(inputPrameter.DivisionCode.ToString());
-                var getValue = _mapper.Map<DataTable>(_voucherReportLineofServiceRepository.VoucherReportLineofServiceList(inputPrameter));
+                _unitOfWork.BeginCon(inputParameter.DivisionCode.ToString());
+                var getValue = _mapper.Map<DataTable>(_voucherReportLineofServiceRepository.VoucherReportLineofServiceList(inputParameter));
                 _unitOfWork.Commit();
                 return getValue;
             }

@@ -5,7 +5,7 @@ namespace EVDARIA.Group.Core.Business.ServiceInterface
 {
     public interface IVoucherReportLineofService
     {
-        DataTable VoucherReportLineofServiceExcel(VoucherReportLineofServiceExcelRequestVM inputPrameter);
-        DataTable VoucherReportLineofServiceList(VoucherReportLineofServiceListRequestVM inputPrameter);
+        DataTable VoucherReportLineofServiceExcel(VoucherReportLineofServiceExcelRequestVM inputParameter);
+        DataTable VoucherReportLineofServiceList(VoucherReportLineofServiceListRequestVM inputParameter);
     }
 }

@@ -11,14 +11,14 @@ namespace EVDARIA.Group.Core.DataAccess.Repository
         {
         }
 
-        public DataTable VoucherReportLineofServiceExcel(VoucherReportLineofServiceExcelRequestVM inputPrameter)
+        public DataTable VoucherReportLineofServiceExcel(VoucherReportLineofServiceExcelRequestVM inputParameter)
         {
-            return Execute<DataTable>(inputPrameter);
+            return Execute<DataTable>(inputParameter);
         }
 
-        public DataTable VoucherReportLineofServiceList(VoucherReportLineofServiceListRequestVM inputPrameter)
+        public DataTable VoucherReportLineofServiceList(VoucherReportLineofServiceListRequestVM inputParameter)
         {
-            return Execute<DataTable>(inputPrameter);
+            return Execute<DataTable>(inputParameter);
         }
     }
 }

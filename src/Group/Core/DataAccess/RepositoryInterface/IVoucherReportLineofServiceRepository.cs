@@ -5,7 +5,7 @@ namespace EVDARIA.Group.Core.DataAccess.RepositoryInterface
 {
     public interface IVoucherReportLineofServiceRepository
     {
-        DataTable VoucherReportLineofServiceExcel(VoucherReportLineofServiceExcelRequestVM inputPrameter);
-        DataTable VoucherReportLineofServiceList(VoucherReportLineofServiceListRequestVM inputPrameter);
+        DataTable VoucherReportLineofServiceExcel(VoucherReportLineofServiceExcelRequestVM inputParameter);
+        DataTable VoucherReportLineofServiceList(VoucherReportLineofServiceListRequestVM inputParameter);
     }
 }
