@@ -37,9 +37,9 @@ namespace EVDARIA.Group.Application.Services
                 // The division code is passed as it is here; the list method below converts its
                 // division code with ToString before BeginCon.
                 _unitOfWork.BeginCon(inputParameter.DivisionCode);
-                var getValue = _mapper.Map<DataTable>(_voucherReportLineofServiceRepository.VoucherReportLineofServiceExcel(inputParameter));
+                var result = _mapper.Map<DataTable>(_voucherReportLineofServiceRepository.VoucherReportLineofServiceExcel(inputParameter));
                 _unitOfWork.Commit();
-                return getValue;
+                return result;
             }
             catch(Exception)
             {
@@ -59,9 +59,9 @@ namespace EVDARIA.Group.Application.Services
                 // here, before the try's repository call, and the catch would roll back a
                 // connection that may never have begun.
                 _unitOfWork.BeginCon(inputParameter.DivisionCode.ToString());
-                var getValue = _mapper.Map<DataTable>(_voucherReportLineofServiceRepository.VoucherReportLineofServiceList(inputParameter));
+                var result = _mapper.Map<DataTable>(_voucherReportLineofServiceRepository.VoucherReportLineofServiceList(inputParameter));
                 _unitOfWork.Commit();
-                return getValue;
+                return result;
             }
             catch(Exception)
             {
