@@ -142,9 +142,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.Begin();
-                GetRateVM.Rate_list objrest = _mapper.Map<GetRateVM.Rate_list>(_tcvOpenRepository.GetRate(getTcvOpenRequestModel));
+                GetRateVM.Rate_list result = _mapper.Map<GetRateVM.Rate_list>(_tcvOpenRepository.GetRate(getTcvOpenRequestModel));
                 _unitOfWork.Commit();
-                return objrest;
+                return result;
 
             }
             catch (Exception ex)
