@@ -83,9 +83,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.Begin();
-                GetRouteVM.RouteList objrouterlist = _mapper.Map<GetRouteVM.RouteList>(_tcvOpenRepository.GetRoute(getTcvOpenRequestModel));
+                GetRouteVM.RouteList objroutelist = _mapper.Map<GetRouteVM.RouteList>(_tcvOpenRepository.GetRoute(getTcvOpenRequestModel));
                 _unitOfWork.Commit();
-                return objrouterlist;
+                return objroutelist;
 
             }
             catch (Exception ex)
@@ -101,9 +101,9 @@ namespace EVDARIA.Group.Application.Services
             try
             {
                 _unitOfWork.Begin();
-                GetOthRouteVM.OtherRouteList objrouterlist = _mapper.Map<GetOthRouteVM.OtherRouteList>(_tcvOpenRepository.GetOthRoute(getTcvOpenRequestModel));
+                GetOthRouteVM.OtherRouteList objroutelist = _mapper.Map<GetOthRouteVM.OtherRouteList>(_tcvOpenRepository.GetOthRoute(getTcvOpenRequestModel));
                 _unitOfWork.Commit();
-                return objrouterlist;
+                return objroutelist;
 
             }
             catch (Exception ex)
