@@ -59,25 +59,18 @@ namespace EVDARIA.Group.Application.Services
         {
             try
             {
-                // These five instances are always replaced by the mapped values below before they
-                // are returned. They are never returned as they are.
-                TCSCLDTLDataVM.TCSCLDTLDataList vmItemData = new TCSCLDTLDataVM.TCSCLDTLDataList();
-                TCSCLDTLClnDataVM.TCSCLDTLClnDataList vmItemclne = new TCSCLDTLClnDataVM.TCSCLDTLClnDataList();
-                TCSCLDTLHandlingVM.TCSCLDTLHandlingList vmItemHandle = new TCSCLDTLHandlingVM.TCSCLDTLHandlingList();
-                TCSCLDTLDDLYVM.TCSCLDTLDDLList vmItemDDL = new TCSCLDTLDDLYVM.TCSCLDTLDDLList();
-                TCSCLDTLDCOLVM.TCSCLDCOLLList vmItemDCOL = new TCSCLDTLDCOLVM.TCSCLDCOLLList();
-                // BeginCon runs after the placeholder lists are built and before the repository
-                // call. The repository must not be called before the begin step.
+                // BeginCon runs before the repository call. The repository must not be called
+                // before the begin step.
                 _unitOfWork.BeginCon(tCSDTLRequestModel.DivisionCode);
                 (TCSCLDTLDataVM.TCSCLDTLDataList, TCSCLDTLClnDataVM.TCSCLDTLClnDataList, TCSCLDTLHandlingVM.TCSCLDTLHandlingList, TCSCLDTLDDLYVM.TCSCLDTLDDLList, TCSCLDTLDCOLVM.TCSCLDCOLLList) data = _tCSCLRepository.GetTCSDTL(tCSDTLRequestModel);
                 // Item1 through Item5 line up with the repository tuple's element types. Swapping
                 // two tuple elements in the repository would silently send data to the wrong view
                 // model whenever the maps allow it.
-                vmItemData = _mapper.Map<TCSCLDTLDataVM.TCSCLDTLDataList>(data.Item1);
-                vmItemclne = _mapper.Map<TCSCLDTLClnDataVM.TCSCLDTLClnDataList>(data.Item2);
-                vmItemHandle = _mapper.Map<TCSCLDTLHandlingVM.TCSCLDTLHandlingList>(data.Item3);
-                vmItemDDL = _mapper.Map<TCSCLDTLDDLYVM.TCSCLDTLDDLList>(data.Item4);
-                vmItemDCOL = _mapper.Map<TCSCLDTLDCOLVM.TCSCLDCOLLList>(data.Item5);
+                TCSCLDTLDataVM.TCSCLDTLDataList vmItemData = _mapper.Map<TCSCLDTLDataVM.TCSCLDTLDataList>(data.Item1);
+                TCSCLDTLClnDataVM.TCSCLDTLClnDataList vmItemclne = _mapper.Map<TCSCLDTLClnDataVM.TCSCLDTLClnDataList>(data.Item2);
+                TCSCLDTLHandlingVM.TCSCLDTLHandlingList vmItemHandle = _mapper.Map<TCSCLDTLHandlingVM.TCSCLDTLHandlingList>(data.Item3);
+                TCSCLDTLDDLYVM.TCSCLDTLDDLList vmItemDDL = _mapper.Map<TCSCLDTLDDLYVM.TCSCLDTLDDLList>(data.Item4);
+                TCSCLDTLDCOLVM.TCSCLDCOLLList vmItemDCOL = _mapper.Map<TCSCLDTLDCOLVM.TCSCLDCOLLList>(data.Item5);
                 // Commit comes only after all five maps succeed. If any one of them fails, the
                 // whole call rolls back.
                 _unitOfWork.Commit();
