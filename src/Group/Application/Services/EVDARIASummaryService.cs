@@ -47,7 +47,7 @@ namespace EVDARIA.Group.Application.Services
                 return FleetbranchList;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Rollback runs for any exception. The bare throw then rethrows it with its
                 // original stack trace, so callers see the repository or mapping error itself.
@@ -66,7 +66,7 @@ namespace EVDARIA.Group.Application.Services
                 return objFleetNoList;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -87,7 +87,7 @@ namespace EVDARIA.Group.Application.Services
                 return objChkVehIsp;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -108,7 +108,7 @@ namespace EVDARIA.Group.Application.Services
                 return objFasttagAmt;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -129,7 +129,7 @@ namespace EVDARIA.Group.Application.Services
                 return objDriverCharged;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -146,7 +146,7 @@ namespace EVDARIA.Group.Application.Services
                 return GridSummary;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -167,7 +167,7 @@ namespace EVDARIA.Group.Application.Services
                 return result;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -183,7 +183,7 @@ namespace EVDARIA.Group.Application.Services
                 return result;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -204,7 +204,7 @@ namespace EVDARIA.Group.Application.Services
                 return result;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;

@@ -38,7 +38,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return GetEAFleetData;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
                 // The bare throw keeps the original stack trace; the caught exception is not
@@ -58,7 +58,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return GetEALoadData;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
                 _unitOfWork.Rollback();
@@ -76,7 +76,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return GetEAVehicles;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
                 _unitOfWork.Rollback();
@@ -94,7 +94,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return GetEnrouteAdviceData;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
                 _unitOfWork.Rollback();
@@ -114,7 +114,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return SaveEnrouteAdvice;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // As in the read methods, a failure is rolled back before it is rethrown.
                 _unitOfWork.Rollback();

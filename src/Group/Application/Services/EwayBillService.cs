@@ -302,7 +302,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -320,7 +320,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -338,7 +338,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -356,7 +356,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -405,7 +405,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -423,7 +423,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -441,7 +441,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -459,7 +459,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -477,7 +477,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -495,7 +495,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -513,7 +513,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -531,7 +531,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -553,7 +553,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -571,7 +571,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -590,7 +590,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -609,7 +609,7 @@ namespace EVDARIA.Group.Application.Services
                 return output;
             }
             
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -628,7 +628,7 @@ namespace EVDARIA.Group.Application.Services
                 return output;
             }
 
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -647,7 +647,7 @@ namespace EVDARIA.Group.Application.Services
                 return output;
             }
 
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -666,7 +666,7 @@ namespace EVDARIA.Group.Application.Services
                 return output;
             }
 
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -685,7 +685,7 @@ namespace EVDARIA.Group.Application.Services
                 return output;
             }
 
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -734,7 +734,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                     return output;
                 }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -753,7 +753,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -773,7 +773,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -793,7 +793,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -814,7 +814,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -835,7 +835,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -856,7 +856,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return output;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;

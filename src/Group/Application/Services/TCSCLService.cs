@@ -43,7 +43,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return vmItemFlag;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -76,7 +76,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return (vmItemData, vmItemclne, vmItemHandle, vmItemDDL, vmItemDCOL);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -92,7 +92,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return vmItemRate;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -112,7 +112,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return vmItemTds;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -132,7 +132,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return vmItemPenalty;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -152,7 +152,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return errorModelcs;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -172,7 +172,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return errorModelcs;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -192,7 +192,7 @@ namespace EVDARIA.Group.Application.Services
                 _unitOfWork.Commit();
                 return tCSCLCnsDtlVM;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;

@@ -45,7 +45,7 @@ namespace EVDARIA.Group.Application.Services
                 return objvehlist;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -66,7 +66,7 @@ namespace EVDARIA.Group.Application.Services
                 return objvehdtllist;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -88,7 +88,7 @@ namespace EVDARIA.Group.Application.Services
                 return objroutelist;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -106,7 +106,7 @@ namespace EVDARIA.Group.Application.Services
                 return objroutelist;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -127,7 +127,7 @@ namespace EVDARIA.Group.Application.Services
                 return objsource;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -147,7 +147,7 @@ namespace EVDARIA.Group.Application.Services
                 return result;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
@@ -168,7 +168,7 @@ namespace EVDARIA.Group.Application.Services
                 return objerr;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 _unitOfWork.Rollback();
                 throw;
