@@ -1,12 +1,10 @@
 using AutoMapper;
 using System;
 using EVDARIA.Group.Core.DataAccess;
-using AutoMapper;
 using EVDARIA.Group.Core.DataAccess.RepositoryInterface;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel.DriverPaymentPayModeVM;
 using EVDARIA.Group.Core.Business.ServiceInterface;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel.DriverPaymentBankCodeVM;
-using EVDARIA.Group.Core.DataAccess.RepositoryInterface;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel.DriverPaymentDrpBranchVM;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel.DriverPaymentBindGridDataVM;
 using EVDARIA.Group.Common.RequestModel;

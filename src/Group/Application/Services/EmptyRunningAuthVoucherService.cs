@@ -4,7 +4,6 @@ using System.Data;
 using EVDARIA.Group.Common.RequestModel;
 using EVDARIA.Group.Common.RequestModel.EmptyRunningAuthVoucherRequestVM;
 using EVDARIA.Group.Core.DataAccess;
-using AutoMapper;
 using EVDARIA.Group.Core.DataAccess.RepositoryInterface;
 using EVDARIA.Group.Core.Business.ServiceInterface;
 using EVDARIA.Group.Core.DataAccess.ResponseViewModel.EmptyRunningAuthVoucherDataVM;
