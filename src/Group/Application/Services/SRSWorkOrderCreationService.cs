@@ -10,8 +10,8 @@ using EVDARIA.Group.Core.DataAccess.ResponseViewModel.SRSWorkOrderCreationDataVM
 namespace EVDARIA.Group.Application.Services
 {
     /// <summary>
-    /// Unlike the other two services, every method here, reads included, calls Rollback before
-    /// rethrowing, so no call leaves an open transaction behind on failure.
+    /// Every method here, reads included, calls Rollback before rethrowing, so no call leaves an
+    /// open transaction behind on failure.
     /// </summary>
     public class SRSWorkOrderCreationService:ISRSWorkOrderCreationService
     {
